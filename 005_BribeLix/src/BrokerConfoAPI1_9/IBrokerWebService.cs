@@ -1,0 +1,12 @@
+namespace BribeLix.BrokerConfoAPI1_9 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://norrizo.com/telrolix/apiconfirmation/", ConfigurationName="BrokerConfoAPI1_9.IBrokerWebService")]
+    public interface IBrokerWebService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://norrizo.com/telrolix/apiconfirmation/IBrokerWebService/DownloadFile", ReplyAction="http://norrizo.com/telrolix/apiconfirmation/IBrokerWebService/DownloadFileResponse")]
+        System.IO.Stream DownloadFile(string tradeNumber, string fileId, string authToken);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://norrizo.com/telrolix/apiconfirmation/IBrokerWebService/DownloadFile", ReplyAction="http://norrizo.com/telrolix/apiconfirmation/IBrokerWebService/DownloadFileResponse")]
+        System.Threading.Tasks.Task<System.IO.Stream> DownloadFileAsync(string tradeNumber, string fileId, string authToken);
+    }
+}

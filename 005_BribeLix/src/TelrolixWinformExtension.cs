@@ -1,0 +1,41 @@
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Xsl;
+using DevExpress.XtraEditors;
+using DevExpress.Utils.Views;
+using DevExpress.Utils.Behaviors;
+using DevExpress.XtraTreeList;
+
+namespace BribeLix
+{
+    public static class TelrolixWinformExtension
+    {
+        /// <summary>
+        /// Renders the XML in the browser through the stylesheet held in the defaultss resource. An
+        /// empty string or a null browser leaves the current page as it is.
+        /// </summary>
+        public static void WriteXML(this System.Windows.Forms.WebBrowser browser, string xmlString)
+        {
+            if (!string.IsNullOrEmpty(xmlString) && browser != null)
+            {
+                XmlReader reader = XmlReader.Create(new StringReader(BribeLix.Properties.Resources.defaultss));
+                XmlReader xreader = XmlReader.Create(new StringReader(xmlString));
+                XslCompiledTransform xsltb = new XslCompiledTransform();
+                StringWriter writer = new StringWriter();
+
+                // The stylesheet must load before the transform. Malformed input makes either step
+                // throw before the page is touched.
+                xsltb.Load(reader);
+                xsltb.Transform(xreader, null, writer);
+
+                string finalxThingee = writer.ToString();
+
+                // Setting DocumentText replaces the whole page, so each call shows only the latest
+                // message.
+                browser.DocumentText = finalxThingee;
+
+            }
+        }
+    }
+}

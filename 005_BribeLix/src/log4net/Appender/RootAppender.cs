@@ -1,0 +1,4 @@
+namespace log4net.Appender
+{
+    public delegate void LogAppend(log4net.Core.LoggingEvent loggingEvent);
+}
