@@ -35,6 +35,7 @@ namespace GaldaRixBroker
             var childrenNodes = new XmlChildrenNodeCache(documentElement);
             this.addQuoteCommands(childrenNodes, pollResponse.QuoteCommands);
             this.addQuoteReplyCommandsBroker(childrenNodes, pollResponse.QuoteReplyCommandsBroker);
+            this.addAddresseess(childrenNodes, pollResponse.Addressees);
             // These recovery times are stored as text and sent back unchanged on the next poll; a
             // missing element leaves them as whatever GetInnerText returns.
             pollResponse.TimeOfLastRecoveredQuotes = childrenNodes.GetInnerText("TimeOfLastRecoveredQuotes");

@@ -54,11 +54,11 @@ namespace RalviLor
                 // The zone lookup throws if the id is missing on this machine; the catch below
                 // logs that and returns null, as it does for text that does not match
                 // DateTimeFormat.
-                string targetZoneId = "GMT Standard Time";
+                string targetZoneId = Environment.OSVersion.Platform == PlatformID.Win32NT ? "GMT Standard Time" : "Europe/London";
                 TimeZoneInfo target = TimeZoneInfo.FindSystemTimeZoneById(targetZoneId);
                 TimeZoneInfo local = TimeZoneInfo.Local;
                 // The text carries no zone, so it is read as Unspecified and then treated as time
-                // in the "GMT Standard Time" zone (UK time, with summer time), converted to UTC
+                // in the UK zone ("GMT Standard Time" on Windows, "Europe/London" elsewhere, with summer time), converted to UTC
                 // and then to this machine's local zone. For example "2024-07-01 10:00:00.000" is
                 // 09:00 UTC and shows as 11:00 on a machine set to Central European summer time.
                 DateTime utc = DateTime.ParseExact(dateTimeString, DateTimeFormat, CultureInfo.InvariantCulture);
@@ -304,7 +304,7 @@ namespace RalviLor
             {
                 return "";
             }
-            else return errorNode.Value;
+            else return errorNode.InnerText;
         }
 
         protected virtual LoginResponse parseTelrolixDirectAccessResponse(XmlChildrenNodeCache childrenNodes)

@@ -7,7 +7,6 @@ using RalviLor.TelrolixObjects;
 
 using BelmeLia.ListenServer;
 using BelmeLia.TelrolixObjects;
-using BelmeLia.MainServerAccess;
 using RalviLor.Events;
 
 namespace BelmeLia

@@ -195,7 +195,7 @@ namespace BelmeLia
 
             // Notify derivative type changes.
             if (tResponse.DerivativeTypes.Count > 0)
-                onDerivativeTypeListModified(new DerivativeTypesEventArgs(tResponse.DerivativeTypes.Select(dt => this.DerivativeTypes[dt.Code])));
+                onDerivativeTypeListModified(new DerivativeTypesEventArgs(tResponse.DerivativeTypes.Select(dt => this.DerivativeTypes[dt.Code]), null, null));
 
             // Notify underlying changes.
             if (tResponse.Underlyings.Count > 0)
@@ -203,7 +203,7 @@ namespace BelmeLia
 
             // Notify index future changes.
             if(tResponse.IndexFutures.Count > 0)
-                onIndexFutureListModified(new IndexFuturesEventArgs(tResponse.IndexFutures.Select(idx => this.IndexFutures[idx.GetKey()])));
+                onIndexFutureListModified(new IndexFuturesEventArgs(tResponse.IndexFutures.Select(idx => this.IndexFutures[idx.GetKey()]), null));
 
 
             base.notifyChangesFromUpdate(response, deletedQuotes, deletedReplies);
@@ -405,6 +405,7 @@ namespace BelmeLia
             base.LinkQuoteDependencies(quote);
             // Add the order to the Xml String list.
             quote.XmlStrings.Add(0, new QuoteMessageXML(0, "INSERT", xmlRequest));
+            quote.NMessages++;
 
             // Add the quote in list
             Quotes.Add(quote.QuoteId.Value, quote);

@@ -20,11 +20,11 @@ namespace GaldaRixBroker.Events
         /// <summary>
         /// Null arguments become empty lists; the deleted collection holds full pairs, not ids.
         /// </summary>
-        public BrokerQuoteRepliesEventArgs(IEnumerable<Tuple<BrokerQuote, QuoteReply>> inserted, IEnumerable<Tuple<BrokerQuote, QuoteReply>> updated, IEnumerable<Tuple<BrokerQuote, QuoteReply>> deletedIds)
+        public BrokerQuoteRepliesEventArgs(IEnumerable<Tuple<BrokerQuote, QuoteReply>> newQuoteReplies, IEnumerable<Tuple<BrokerQuote, QuoteReply>> modifiedQuoteReplies, IEnumerable<Tuple<BrokerQuote, QuoteReply>> deletedQuoteReplies)
         {
-            this.InsertedQuoteReplies = inserted ?? new List<Tuple<BrokerQuote, QuoteReply>>();
-            this.UpdatedQuoteReplies = updated ?? new List<Tuple<BrokerQuote, QuoteReply>>();
-            this.DeletedQuoteReplyIds = deletedIds ?? new List<Tuple<BrokerQuote, QuoteReply>>();
+            this.InsertedQuoteReplies = newQuoteReplies ?? new List<Tuple<BrokerQuote, QuoteReply>>();
+            this.UpdatedQuoteReplies = modifiedQuoteReplies ?? new List<Tuple<BrokerQuote, QuoteReply>>();
+            this.DeletedQuoteReplyIds = deletedQuoteReplies ?? new List<Tuple<BrokerQuote, QuoteReply>>();
         }
     }
 }

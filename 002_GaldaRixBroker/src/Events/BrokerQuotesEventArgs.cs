@@ -19,11 +19,11 @@ namespace GaldaRixBroker.Events
         /// Null arguments are replaced with empty lists, so handlers can enumerate all three
         /// without null checks.
         /// </summary>
-        public BrokerQuotesEventArgs(IEnumerable<BrokerQuote> inserted, IEnumerable<BrokerQuote> updated, IEnumerable<BrokerQuote> deletedIds)
+        public BrokerQuotesEventArgs(IEnumerable<BrokerQuote> newQuotes, IEnumerable<BrokerQuote> modifiedQuotes, IEnumerable<BrokerQuote> deletedQuotes)
         {
-            this.InsertedQuotes = inserted ?? new List<BrokerQuote>();
-            this.UpdatedQuotes = updated ?? new List<BrokerQuote>();
-            this.DeletedQuoteIds = deletedIds ?? new List<BrokerQuote>();
+            this.InsertedQuotes = newQuotes ?? new List<BrokerQuote>();
+            this.UpdatedQuotes = modifiedQuotes ?? new List<BrokerQuote>();
+            this.DeletedQuoteIds = deletedQuotes ?? new List<BrokerQuote>();
         }
     }
 }

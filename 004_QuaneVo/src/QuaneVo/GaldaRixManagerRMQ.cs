@@ -5,7 +5,6 @@ using RabbitMQ.Client.Events;
 using RalviLor;
 using RalviLor.Config;
 using RalviLor.Events;
-using RalviLor.MarketProduct;
 using RalviLor.TelrolixObjects;
 using QuaneVo;
 using BelmeLia;
@@ -61,7 +60,7 @@ namespace QuaneVo
         {
             try
             {
-                string xmlResponse = System.Text.Encoding.UTF8.GetString(ea.Body);
+                string xmlResponse = System.Text.Encoding.UTF8.GetString(ea.Body.ToArray());
                 traceXml(xmlResponse, "Received");
                 messageReceived.Enqueue(xmlResponse);                   
                 // The check is run here with true and again with false once the message reaches
@@ -507,7 +506,7 @@ namespace QuaneVo
 
         private void Consumer_ConsumerCancelled(object sender, ConsumerEventArgs e)
         {
-            logger.Debug("Consumer_ConsumerCancelled : " + e.ConsumerTag + " - sender:" + sender);
+            logger.Debug("Consumer_ConsumerCancelled : " + string.Join(",", e.ConsumerTags) + " - sender:" + sender);
         }
 
         private void Consumer_Shutdown(object sender, ShutdownEventArgs e)
@@ -517,12 +516,12 @@ namespace QuaneVo
 
         private void Consumer_Unregistered(object sender, ConsumerEventArgs e)
         {
-            logger.Debug("Consumer_Unregistered : " + e.ConsumerTag + " - sender:" + sender);
+            logger.Debug("Consumer_Unregistered : " + string.Join(",", e.ConsumerTags) + " - sender:" + sender);
         }
 
         private void Consumer_Registered(object sender, ConsumerEventArgs e)
         {
-            logger.Info("Consumer " + e.ConsumerTag + " has been registered to RabbitMQ");
+            logger.Info("Consumer " + string.Join(",", e.ConsumerTags) + " has been registered to RabbitMQ");
         }
 
         private void Channel_ModelShutdown(object sender, ShutdownEventArgs e)
