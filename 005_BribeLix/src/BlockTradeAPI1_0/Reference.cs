@@ -39,14 +39,16 @@ namespace BribeLix.BlockTradeAPI1_0 {
         
         /// <summary>
         /// The synchronous calls block the calling thread until the service answers. Use the Async
-        /// variants from a Windows Forms UI thread to keep it responsive.
+        /// variants from a Windows Forms UI thread to keep it responsive. They run the synchronous
+        /// operation on a pool thread: Mono's WCF would send a Task operation as its own message
+        /// (LoginAsync) instead of the service's Login.
         /// </summary>
         public LoginResponse Login(LoginRequest request) {
             return base.Channel.Login(request);
         }
         
         public System.Threading.Tasks.Task<LoginResponse> LoginAsync(LoginRequest request) {
-            return base.Channel.LoginAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Login(request));
         }
         
         public LogoutResponse Logout(LogoutRequest request) {
@@ -54,7 +56,7 @@ namespace BribeLix.BlockTradeAPI1_0 {
         }
         
         public System.Threading.Tasks.Task<LogoutResponse> LogoutAsync(LogoutRequest request) {
-            return base.Channel.LogoutAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Logout(request));
         }
         
         public PollingResponse Poll(PollingRequest request) {
@@ -62,7 +64,7 @@ namespace BribeLix.BlockTradeAPI1_0 {
         }
         
         public System.Threading.Tasks.Task<PollingResponse> PollAsync(PollingRequest request) {
-            return base.Channel.PollAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Poll(request));
         }
         
         /// <summary>
@@ -74,7 +76,7 @@ namespace BribeLix.BlockTradeAPI1_0 {
         }
         
         public System.Threading.Tasks.Task<ApproveBlockTradeResponse> ApproveBlockTradeAsync(Credentials credentials, ApproveBlockTradeParameters parameters) {
-            return base.Channel.ApproveBlockTradeAsync(credentials, parameters);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ApproveBlockTrade(credentials, parameters));
         }
         
         public DeclineBlockTradeResponse DeclineBlockTrade(Credentials credentials, DeclineBlockTradeParameters parameters) {
@@ -82,7 +84,7 @@ namespace BribeLix.BlockTradeAPI1_0 {
         }
         
         public System.Threading.Tasks.Task<DeclineBlockTradeResponse> DeclineBlockTradeAsync(Credentials credentials, DeclineBlockTradeParameters parameters) {
-            return base.Channel.DeclineBlockTradeAsync(credentials, parameters);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeclineBlockTrade(credentials, parameters));
         }
     }
     

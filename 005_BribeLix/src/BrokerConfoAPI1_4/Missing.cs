@@ -1,0 +1,38 @@
+// Data contracts that the proxy files of this folder name but do not define. No file reads or
+// sets a member of any of them, so each is an empty contract.
+namespace BribeLix.BrokerConfoAPI1_4 {
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BrokerAllocation", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class BrokerAllocation : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Leg", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class Leg : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Credentials", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class Credentials : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PollingRequest", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class PollingRequest : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PollingResponse", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class PollingResponse : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllConfirmationsResponse", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class GetAllConfirmationsResponse : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllConfirmationsHistoryParameters", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class GetAllConfirmationsHistoryParameters : object {
+    }
+}

@@ -1,0 +1,38 @@
+// Data contracts that the proxy files of this folder name but do not define. No file reads or
+// sets a member of any of them, so each is an empty contract.
+namespace BribeLix.TraderConfoAPI1_1 {
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Trade", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class Trade : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradePollingRequest", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradePollingRequest : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradePollingResponse", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradePollingResponse : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradeHistoryRequest", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradeHistoryRequest : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradeHistoryResponse", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradeHistoryResponse : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradeActionRequest", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradeActionRequest : object {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TradeActionResponse", Namespace="http://norrizo.example/telrolix/apiconfirmation/")]
+    public class TradeActionResponse : object {
+    }
+}
