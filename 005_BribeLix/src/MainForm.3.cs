@@ -13,10 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using QuaneVo;
-using QuaneVo.Trading;
-using BribeLix.Filtering;
-using BribeLix.Grid;
-using BribeLix.TradeGrid;
 
 namespace BribeLix
 {

@@ -1,9 +1,6 @@
 using DevExpress.Utils;
-using DevExpress.Utils.About;
 using DevExpress.XtraLayout;
-using RalviLor.Utils;
 using QuaneVo;
-using BribeLix.Forms;
 
 namespace BribeLix
 {

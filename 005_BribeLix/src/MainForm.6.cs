@@ -14,12 +14,8 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Card;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
 
 using log4net;
 using log4net.Appender;
@@ -28,31 +24,13 @@ using System.Xml.Schema;
 using System.ServiceModel;
 
 using System.ComponentModel.DataAnnotations;
-using RalviLor.Enumeration;
-using RalviLor.Communication;
-using RalviLor.Parameter;
-using RalviLor.TradeTable;
-using TraderTableColumn = RalviLor.Enumeration.TradeTableColumn;
-using RalviLor.Protocol.Query;
-using RalviLor.Protocol.Action;
-using RalviLor.TradeTable.Entity;
-using RalviLor.Protocol.Status;
-using RalviLor.Protocol.Event;
 using BelmeLia;
 using GaldaRixBroker;
 using System.Security.Cryptography;
 using RalviLor.Config;
-using BribeLix.Utility;
-using QuaneVo.LogModel;
-using QuaneVo.FriendlyControl;
-using QuaneVo.Utility;
 using DevExpress.XtraGrid.Columns;
 using BribeLix.BlockTradeAPI1_0;
-using DevExpress.XtraBars.Docking2010.Dialogs;
-using RalviLor.Util;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraExport;
 
 
 

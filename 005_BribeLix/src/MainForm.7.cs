@@ -32,8 +32,6 @@ using BribeLix.TraderConfoAPI1_6;
 using BribeLix.BrokerConfoAPI2_0;
 using System.Runtime.CompilerServices;
 using BelmeLia.Events;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Model;
 
 namespace BribeLix
 {

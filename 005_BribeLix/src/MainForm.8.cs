@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 
 
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using RalviLor;
 
@@ -147,7 +146,8 @@ namespace BribeLix
 
                 clearXmlPreview();
                 //configure the dac
-                configureGaldaRix();
+                if (!configureGaldaRix())
+                    return;
                 // This runs before Login and on every login click. The account type chosen in the
                 // profile decides which data store cast below is used, so it must match what the
                 // server account really is.

@@ -24,7 +24,6 @@ using GaldaRixBroker;
 using DevExpress.Utils.Menu;
 using RalviLor.Config;
 
-using DevExpress.XtraGrid.Views.Editors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using log4net.Core;
@@ -343,13 +342,14 @@ namespace BribeLix
         /// stores. Trader accounts get a RabbitMQ or WCF trader manager, and every other account
         /// type gets the broker manager.
         /// </summary>
-        void configureGaldaRix()
+        bool configureGaldaRix()
         {
             // Throws when no server is selected; the caller must make sure the combo box has a
             // selection.
             string selectedTelrolixServer = quoteServerComboBox.SelectedItem.ToString();
             Server telrolixServer;
-            initProfile(entityTextBox.Text, clientTextBox.Text, passwordTextBox.Text, selectedTelrolixServer, out telrolixServer);
+            if (!initProfile(entityTextBox.Text, clientTextBox.Text, passwordTextBox.Text, selectedTelrolixServer, out telrolixServer))
+                return false;
 
             if (profile.AccountType == "TRADER")
             {
@@ -405,6 +405,7 @@ namespace BribeLix
             dac.DataStore.IndexFutureListModified += new RalviLor.Events.IndexFuturesEventHandler(DataStore_OnIndexFutureListModified);
             indexFutureGridControl.DataSource = dac.DataStore.IndexFutures;
             #endregion
+            return true;
         }
 
         void dacOnMessageSent(object sender, EventArgs e)

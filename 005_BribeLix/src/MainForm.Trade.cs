@@ -139,7 +139,8 @@ namespace BribeLix
                     Server server;
                     // initProfile and buildWebServices must run before polling. The poll uses the
                     // profile's AccountType and the clients built here.
-                    initProfile(tradeEntityCodeTextEdit.Text, tradeClientCodeTextEdit.Text, tradePasswordTextEdit.Text, serverName, out server);
+                    if (!initProfile(tradeEntityCodeTextEdit.Text, tradeClientCodeTextEdit.Text, tradePasswordTextEdit.Text, serverName, out server))
+                        return;
                     buildWebServices(server);
 
                     // Init poll table
@@ -545,7 +546,7 @@ namespace BribeLix
             // Each call may take up to 5 minutes to send and to receive before it times out.
             binding.SendTimeout = new TimeSpan(0, 5, 0);
             binding.ReceiveTimeout = new TimeSpan(0, 5, 0);
-            if (server.TraderApiConfoServer.ToLower().StartsWith("https://"))
+            if (server.TraderApiConfoServer1_6.ToLower().StartsWith("https://"))
             {
                 binding.Security.Mode = BasicHttpSecurityMode.Transport;
             }

@@ -1221,13 +1221,13 @@ namespace BribeLix
 					" ClientVersion=\"" + this.clientVersion + "\"" +
 					">");
 
-				// The prefix is removed by length, not matched, so clientVersion must be seven
+				// The prefix is removed by length, not matched, so clientVersion must be nine
 				// characters followed by a major.minor version. Otherwise Remove or Version.Parse
 				// throws before anything is sent. "GaldaRixV1.6" becomes "1.6", which is below 1.7,
 				// so the tag is BrokerAddresseeCode. Version objects rank "1.10" above "1.9",
 				// which a string comparison would not.
 				string quoteCreatorCodeTagName = 
-					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
+					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
 
 				xmlSentToServer.Append(getXmlElementStringIfTextNotNull(quoteCreatorCodeTagName, quoteCreatorCode));
 
@@ -1345,7 +1345,7 @@ namespace BribeLix
                 // 1.9, AddresseeCode before that.
                 if (this.checkBoxCustomAdressee.Checked == true)
                 {
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='" + this.textBoxEntityCode.Text + "' Code='" + this.textBoxAddresseeCode.Text + "' Broadcast='1'/>");
                     }
@@ -1367,7 +1367,7 @@ namespace BribeLix
 					">");
 				
 				string quoteCreatorCodeTagName = 
-					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
+					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
 
 				xmlSentToServer.Append(getXmlElementStringIfTextNotNull(quoteCreatorCodeTagName, quoteCreatorCode));
 				// QuoteId comes right after the creator element in both UPDATE and DISABLE.
@@ -1415,7 +1415,7 @@ namespace BribeLix
 				// change even if the call then throws or the reply is a rejection.
 				if (this.checkBoxCLY.Checked == true && this.CLYWasUNCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='CLYON_P' Code='*' Broadcast='1'/>");
                     }
@@ -1430,7 +1430,7 @@ namespace BribeLix
 
                 if (this.checkBoxCSFB.Checked == true && this.CSFBWasUNCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='CSFB_L' Code='*' Broadcast='1'/>");
                     }
@@ -1445,7 +1445,7 @@ namespace BribeLix
 
 				if (this.checkBoxRBS.Checked == true && this.RBSWasUNCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='RBS_L' Code='*' Broadcast='1'/>");
                     }
@@ -1459,7 +1459,7 @@ namespace BribeLix
 
 				if (this.checkBoxRobert.Checked == true && this.RobertWasUNCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='Robert' Code='*' Broadcast='1'/>");
                     }
@@ -1473,7 +1473,7 @@ namespace BribeLix
 
                 if (this.checkBoxSCT.Checked == true && this.SCTWasUNCheckedLastTimeSendWasClicked == true)
                 {
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='SCT' Code='*' Broadcast='1'/>");
                     }
@@ -1490,7 +1490,7 @@ namespace BribeLix
                 // ones that were added.
                 if (this.checkBoxCustomAdressee.Checked == true && this.CustomWasUNCheckedLastTimeSendWasClicked == true)
                 {
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='" + this.textBoxEntityCode.Text + "' Code='" + this.textBoxAddresseeCode.Text + "' Broadcast='1'/>");
                     }
@@ -1508,7 +1508,7 @@ namespace BribeLix
                 // those entries are written after all add entries.
                 if (this.checkBoxCLY.Checked == false && this.CLYWasCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='CLYON_P' Code='*' Broadcast='0'/>");
                     }
@@ -1522,7 +1522,7 @@ namespace BribeLix
 
 				if (this.checkBoxCSFB.Checked == false && this.CSFBWasCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='CSFB_L' Code='*' Broadcast='0'/>");
                     }
@@ -1536,7 +1536,7 @@ namespace BribeLix
 
 				if (this.checkBoxRBS.Checked == false && this.RBSWasCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='RBS_L' Code='*' Broadcast='0'/>");
                     }
@@ -1550,7 +1550,7 @@ namespace BribeLix
 
 				if (this.checkBoxRobert.Checked == false && this.RobertWasCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='Robert' Code='*' Broadcast='0'/>");
                     }
@@ -1564,7 +1564,7 @@ namespace BribeLix
 
                 if (this.checkBoxSCT.Checked == false && this.SCTWasCheckedLastTimeSendWasClicked == true)
                 {
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='SCT' Code='*' Broadcast='0'/>");
                     }
@@ -1578,7 +1578,7 @@ namespace BribeLix
 
 				if (this.checkBoxCustomAdressee.Checked == false && this.CustomWasCheckedLastTimeSendWasClicked == true)
 				{
-                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.9"))
+                    if (System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.9"))
                     {
                         addAddresseesXml.Add("<Addressee EntityCode='" + this.textBoxEntityCode.Text + "' Code='" + this.textBoxAddresseeCode.Text + "' Broadcast='0'/>");
                     }
@@ -1602,7 +1602,7 @@ namespace BribeLix
 					">");
 				
 				string quoteCreatorCodeTagName = 
-					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "UTSDACV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
+					System.Version.Parse(this.clientVersion.ToUpper().Remove(0, "GALDARIXV".Length)) >= System.Version.Parse("1.7") ? "QuoteCreatorCode" : "BrokerAddresseeCode";
 
 				xmlSentToServer.Append(getXmlElementStringIfTextNotNull(quoteCreatorCodeTagName, quoteCreatorCode));
 				xmlSentToServer.Append(getXmlElementStringIfTextNotNull("QuoteId", quoteId));

@@ -381,12 +381,12 @@ namespace BribeLix
                 "\" ClientCode=\"" + clientCode + "\" Password=\"" + password + "\" Command=\"QuoteRequestToBroker\" SessionId=\"" + sessionId + "" +
                 "\" ClientVersion=\"" + clientVersion + "\">");
 
-            // The client version must start with a seven-character prefix, matched here without
+            // The client version must start with the nine-character prefix "GaldaRixV", matched here without
             // regard to case, followed by text that System.Version can parse. For example,
-            // "utsdacv1.10" becomes "1.10", which compares as 1.10 and is at least 1.9, since
+            // "galdarixv1.10" becomes "1.10", which compares as 1.10 and is at least 1.9, since
             // version parts compare as numbers. A shorter or unparsable value throws before
             // anything is sent.
-            System.Version dacClientVersion = new Version(clientVersion.ToUpper().Remove(0, "UTSDACV".Length));
+            System.Version dacClientVersion = new Version(clientVersion.ToUpper().Remove(0, "GALDARIXV".Length));
 
             // From client version 1.9 on, the same two broker values go out under the QuoteCreator
             // element names instead of the Broker ones.

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Xsl;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Views;
-using DevExpress.Utils.Behaviors;
 using DevExpress.XtraTreeList;
 
 namespace BribeLix

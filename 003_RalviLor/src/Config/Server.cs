@@ -22,9 +22,6 @@ namespace RalviLor.Config
         [ConfigurationProperty("IsPublic", DefaultValue = false)]
         public bool IsPublic { get { return (bool)this["IsPublic"]; } }
 
-        [ConfigurationProperty("TraderApiConfoServer")]
-        public string TraderApiConfoServer { get { return (string)this["TraderApiConfoServer"]; } }
-
         [ConfigurationProperty("TraderApiConfoServer1_6")]
         public string TraderApiConfoServer1_6 { get { return (string)this["TraderApiConfoServer1_6"]; } }
 
