@@ -18,13 +18,19 @@ namespace CentralServer
         public static int Main(string[] args)
         {
             var settings = ConfigurationManager.AppSettings;
-            var central = new Central(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["DataFile"] ?? "data.xml"));
+            var dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["DataFile"] ?? "data.xml");
+            var central = new Central(dataFile);
+            var data = System.Xml.Linq.XElement.Load(dataFile);
+            var confirmations = new ConfirmationBook(central, data);
 
             // One line per hosted service: the service object, its contract and its address setting.
             var hosts = new List<ServiceHost>
             {
                 host(new MainServerService(central), typeof(B2T_DataModelSoap), settings["MainServerUrl"]),
                 host(new ListenServerService(central), typeof(ListenServerSoap), settings["ListenServerUrl"]),
+                host(new TraderConfoService(confirmations), typeof(BribeLix.TraderConfoAPI1_6.APIService1_6), settings["TraderApiUrl"]),
+                host(new BrokerConfoService(confirmations), typeof(BribeLix.BrokerConfoAPI2_0.BrokerAPIService2_0), settings["BrokerApiUrl"]),
+                host(new BlockTradeService(central, data), typeof(BribeLix.BlockTradeAPI1_0.APIService1_0), settings["BlockTradeApiUrl"]),
             };
 
             RabbitMqBridge rabbitMq = null;

@@ -1,0 +1,371 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using Xunit;
+
+// Each test class starts its own stand-in server on the same port (StandInServerFixture), so classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BribeLix.Tests
+{
+    /// <summary>
+    /// The TRADES and BLOCK TRADES pages and the API post-trade form, driven through MainForm's own
+    /// handlers as the clicks call them, against the stand-in server's confirmation and block-trade
+    /// services. Needs a display (Xvfb): DISPLAY must be set for the test run.
+    /// </summary>
+    public class TradePagesTests : IClassFixture<StandInServerFixture>
+    {
+        static readonly string[] Broker = { "GALDA_B", "BROKER1", "broker1" };
+        static readonly string[] Trader1 = { "CLYON_P", "TRADER1", "trader1" };
+        static readonly string[] Trader2 = { "CSFB_L", "TRADER2", "trader2" };
+
+        static void tradeSignIn(MainFormDriver ui, string[] account)
+        {
+            ui.Run(() =>
+            {
+                ui.Field<DevExpress.XtraEditors.TextEdit>("tradeEntityCodeTextEdit").Text = account[0];
+                ui.Field<DevExpress.XtraEditors.TextEdit>("tradeClientCodeTextEdit").Text = account[1];
+                ui.Field<DevExpress.XtraEditors.TextEdit>("tradePasswordTextEdit").Text = account[2];
+            });
+            ui.Click("tradeLoginButton_Click", null, EventArgs.Empty);
+            ui.WaitFor(() => ui.Field<bool>("isTradeApiLoggedIn") || ui.MessageBoxes.Count > 0);
+            Assert.Empty(ui.MessageBoxes);
+        }
+
+        /// <summary>Clicks a poll button; the acknowledged id, handed back as text, is a long again once the reply is in.</summary>
+        static void pollOnce(MainFormDriver ui, string ackItem, string handler)
+        {
+            ui.Run(() => { var item = ui.Field<DevExpress.XtraBars.BarEditItem>(ackItem); item.EditValue = item.EditValue?.ToString(); });
+            ui.Click(handler, null, null);
+            ui.WaitFor(() => ui.Field<DevExpress.XtraBars.BarEditItem>(ackItem).EditValue is long);
+        }
+
+        static void tradePollOnce(MainFormDriver ui)
+        {
+            pollOnce(ui, "tradePolAckIdEditItem", "tradePollOnceButtonItem_ItemClick");
+        }
+
+        /// <summary>The menu item a right-click on the row with this id offers, clicked.</summary>
+        static void clickRowMenu(MainFormDriver ui, string table, long id, string handler)
+        {
+            ui.Post(() =>
+            {
+                var item = new DXMenuItem("menu") { Tag = ui.Field<DataTable>(table).Rows.Find(id) };
+                ui.Invoke(handler, item, EventArgs.Empty);
+            });
+        }
+
+        static string status(MainFormDriver ui, string table, long id)
+        {
+            return ui.Run(() => ui.Field<DataTable>(table).Rows.Find(id)?["Status"] as string);
+        }
+
+        [Fact]
+        public void TraderSignIn_PollsTheTradesOfItsAccount()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                tradeSignIn(ui, Trader1);
+
+                var rows = ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Cast<DataRow>().ToList());
+                Assert.Equal(new long[] { 1001, 1002, 1003 }, rows.Select(r => (long)r["Id"]).OrderBy(i => i));
+                Assert.All(rows, r => Assert.Contains("<Trade", (string)r["__XMLobject__"]));
+                tradePollOnce(ui);
+                Assert.Equal(3, ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Count));
+            }
+        }
+
+        [Fact]
+        public void BrokerSignIn_PollsTheConfirmationsOfItsEntity()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                tradeSignIn(ui, Broker);
+
+                var rows = ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Cast<DataRow>().ToList());
+                // Both traders' confirmations (and any other test created).
+                Assert.Superset(new HashSet<long> { 1001, 1002, 1003, 1004 }, new HashSet<long>(rows.Select(r => (long)r["Id"])));
+                Assert.Contains("<Confirmation", (string)rows[0]["__XMLobject__"]);
+            }
+        }
+
+        [Fact]
+        public void PollHistory_ShowsTheTradesOfTheDateRange()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                tradeSignIn(ui, Trader1);
+
+                ui.Click("tradePollHistoButtonItem_ItemClick", null, null);
+                ui.Dialog<TradeHistoDateRangeForm>(f =>
+                {
+                    f.startEdit.EditValue = new DateTime(2026, 11, 21);
+                    f.endEdit.EditValue = new DateTime(2026, 11, 30);
+                    MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty);
+                });
+
+                ui.WaitFor(() => ui.Field<DataTable>("tradeTable").Rows.Count == 2);
+                Assert.Equal(new long[] { 1002, 1003 }, ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Cast<DataRow>().Select(r => (long)r["Id"]).OrderBy(i => i).ToList()));
+            }
+        }
+
+        [Fact]
+        public void Trader_AcceptsOneTradeAndRejectsAnother()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                tradeSignIn(ui, Trader1);
+
+                clickRowMenu(ui, "tradeTable", 1001, "confirmationTraderAcceptMenu_Click");
+                ui.Dialog<ConfirmationTraderCommentForm>(f =>
+                {
+                    MainFormDriver.Get<Control>(f, "commentEdit").Text = "agreed";
+                    MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty);
+                });
+                clickRowMenu(ui, "tradeTable", 1002, "confirmationTraderRejectMenu_Click");
+                ui.Dialog<ConfirmationTraderCommentForm>(f => MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty));
+                tradePollOnce(ui);
+
+                Assert.Equal("Accepted", status(ui, "tradeTable", 1001));
+                Assert.Equal("agreed", ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Find(1001L)["StatusComment"]));
+                Assert.Equal("Rejected", status(ui, "tradeTable", 1002));
+                Assert.Empty(ui.MessageBoxes);
+            }
+        }
+
+        [Fact]
+        public void Broker_CancelsAConfirmation()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                tradeSignIn(ui, Broker);
+
+                clickRowMenu(ui, "tradeTable", 1003, "confirmationBrokerCancelMenu_Click");
+                tradePollOnce(ui);
+
+                Assert.Equal("Cancelled", status(ui, "tradeTable", 1003));
+                Assert.Empty(ui.MessageBoxes);
+            }
+        }
+
+        [Fact]
+        public void ApiPostTradeForm_CreatesAConfirmationThatTheTraderPolls()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                var reply = ui.Run(() =>
+                {
+                    var form = new APIPostTrade.FormMain();
+                    form.Show();
+                    Func<string, Control> field = name => MainFormDriver.Get<Control>(form, name);
+                    field("textBoxEntity").Text = Broker[0];
+                    field("textBoxClient").Text = Broker[1];
+                    field("textBoxPassword").Text = Broker[2];
+                    field("textBoxDeskCode").Text = "D1";
+                    var trade = (BrokerConfoAPI2_0.Trade)((PropertyGrid)field("propertyGridTrade")).SelectedObject;
+                    trade.Description = "SX5E Jun27 5000 Call";
+                    trade.TradeDate = "2026-12-10";
+                    field("textBoxTraderName").Text = "London Trader Two";
+                    field("textBoxSide").Text = "Buy";
+                    field("textBoxQuantity").Text = "75";
+                    field("textBoxPrice").Text = "31.5";
+                    MainFormDriver.Invoke(form, "buttonCreate_Click", null, EventArgs.Empty);
+                    var text = field("textBoxReply").Text;
+                    form.Close();
+                    return text;
+                });
+                Assert.Contains("CreateConfirmationReply", reply);
+                Assert.Empty(ui.MessageBoxes);
+
+                tradeSignIn(ui, Trader2);
+                var row = ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Cast<DataRow>().Single(r => (string)r["Description"] == "SX5E Jun27 5000 Call"));
+                Assert.Equal("Submitted", ui.Run(() => row["Status"]));
+                Assert.Equal("75", ui.Run(() => row["Quantity"]));
+            }
+        }
+
+        [Fact]
+        public void BlockTrades_SignInPollApproveAndDecline()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                blockTradeSignIn(ui, Trader1, Trader1[2]);
+                ui.WaitFor(() => ui.Field<bool>("isBlockTradeApiLoggedIn") || ui.MessageBoxes.Count > 0);
+                Assert.Empty(ui.MessageBoxes);
+                Assert.Equal(new long[] { 2001, 2002, 2003 }, ui.Run(() => ui.Field<DataTable>("blockTradeTable").Rows.Cast<DataRow>().Select(r => (long)r["Id"]).OrderBy(i => i).ToList()));
+
+                // Approved through the EUREX dialog, with its exchange parameters (account G2).
+                clickRowMenu(ui, "blockTradeTable", 2001, "blockTradeApproveMenu_Click");
+                ui.Dialog<BlockTradeEurexApprovalForm>(f =>
+                {
+                    MainFormDriver.Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "accountComboBox").EditValue = "G2";
+                    MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty);
+                });
+                ui.WaitFor(() => ui.MessageBoxes.Count == 1);
+                clickRowMenu(ui, "blockTradeTable", 2002, "blockTradeDeclineMenu_Click");
+                ui.WaitFor(() => ui.MessageBoxes.Count == 2);
+                Assert.Equal(new[] { "Approved: Block trade approved", "Declined: Block trade declined" }, ui.MessageBoxes);
+
+                pollOnce(ui, "blockTradePolAckIdEditItem", "blockTradePollOnceButtonItem_ItemClick");
+                Assert.Equal("Approved", status(ui, "blockTradeTable", 2001));
+                Assert.Equal("G2", ui.Run(() => ui.Field<DataTable>("blockTradeTable").Rows.Find(2001L)["CounterpartyAccount"]));
+                Assert.Equal("Declined", status(ui, "blockTradeTable", 2002));
+            }
+        }
+
+        static void blockTradeSignIn(MainFormDriver ui, string[] account, string password)
+        {
+            ui.Run(() =>
+            {
+                ui.Field<DevExpress.XtraEditors.TextEdit>("blockTradeEntityCodeTextEdit").Text = account[0];
+                ui.Field<DevExpress.XtraEditors.TextEdit>("blockTradeWorkAsTextEdit").Text = account[1];
+                ui.Field<DevExpress.XtraEditors.TextEdit>("blockTradeClientCodeTextEdit").Text = account[1];
+                ui.Field<DevExpress.XtraEditors.TextEdit>("blockTradePasswordTextEdit").Text = password;
+            });
+            ui.Click("blockTradeLoginButton_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void BlockTradeSignIn_RefusesAWrongPasswordAndAnUnknownAccount()
+        {
+            using (var ui = new MainFormDriver())
+            {
+                blockTradeSignIn(ui, Trader2, "wrong");
+                ui.WaitFor(() => ui.MessageBoxes.Count == 1);
+                blockTradeSignIn(ui, new[] { "CSFB_L", "NOBODY" }, "x");
+                ui.WaitFor(() => ui.MessageBoxes.Count == 2);
+
+                Assert.Equal(new[] { "Error: Wrong password", "Error: Unknown account CSFB_L/NOBODY" }, ui.MessageBoxes);
+                Assert.False(ui.Field<bool>("isBlockTradeApiLoggedIn"));
+            }
+        }
+    }
+
+    /// <summary>
+    /// MainForm on a UI thread with a message loop, as Program runs it. Handlers are called on
+    /// that thread as the clicks call them; the message boxes the program shows are closed and
+    /// recorded as "caption: text"; modal dialogs are filled by the test.
+    /// </summary>
+    public sealed class MainFormDriver : IDisposable
+    {
+        const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        /// <summary>One UI thread for the whole run: under Mono the await continuations of a form on a
+        /// second UI thread (after the first one ended) never ran.</summary>
+        static Control uiThread;
+        static readonly object gate = new object();
+        public readonly MainForm Form;
+        public readonly List<string> MessageBoxes = new List<string>();
+
+        static Control startUiThread()
+        {
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                throw new InvalidOperationException("These tests need a display: start Xvfb and set DISPLAY (see README).");
+            Control control = null;
+            Exception failure = null;
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    control = new Control();
+                    control.CreateControl();
+                }
+                catch (Exception e) { failure = e; }
+                ready.Set();
+                if (failure == null) Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            if (!ready.Wait(60000) || failure != null) throw new InvalidOperationException("No UI thread on display " + Environment.GetEnvironmentVariable("DISPLAY"), failure);
+            return control;
+        }
+
+        public MainFormDriver()
+        {
+            lock (gate)
+            {
+                if (uiThread == null) uiThread = startUiThread();
+            }
+            Form = (MainForm)uiThread.Invoke((Func<MainForm>)(() =>
+            {
+                var form = new MainForm();
+                form.Show();
+                return form;
+            }));
+        }
+
+        public T Run<T>(Func<T> f) { return (T)Form.Invoke(f); }
+        public void Run(Action a) { Form.Invoke(a); }
+        public void Post(Action a) { Form.BeginInvoke(a); }
+
+        /// <summary>A private member of MainForm (call on the UI thread).</summary>
+        public T Field<T>(string name) { return Get<T>(Form, name); }
+
+        public static T Get<T>(object target, string field) { return (T)target.GetType().GetField(field, Members).GetValue(target); }
+
+        public static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Members).Invoke(target, args);
+        }
+
+        public void Invoke(string handler, params object[] args) { Invoke(Form, handler, args); }
+
+        /// <summary>Calls a handler of MainForm on its UI thread, as a click does, without waiting for it.</summary>
+        public void Click(string handler, params object[] args) { Post(() => Invoke(handler, args)); }
+
+        /// <summary>Waits until the condition (run on the UI thread) holds, closing message boxes meanwhile.</summary>
+        public void WaitFor(Func<bool> condition, int seconds = 30)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (!Run(() => { closeMessageBoxes(); return condition(); }))
+            {
+                if (DateTime.UtcNow > deadline) throw new TimeoutException("Timed out; message boxes: " + string.Join(" | ", MessageBoxes) + "; log: " + log());
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>Waits for the modal dialog of this type and fills it (on the UI thread).</summary>
+        public void Dialog<T>(Action<T> fill) where T : Form
+        {
+            T dialog = null;
+            WaitFor(() => (dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            Run(() => fill(dialog));
+        }
+
+        void closeMessageBoxes()
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                // Mono's message box keeps its text in this field.
+                var text = box.GetType().GetField("msgbox_text", Members)?.GetValue(box);
+                MessageBoxes.Add(box.Text + ": " + text);
+                box.Close();
+            }
+        }
+
+        string log()
+        {
+            return string.Join(" / ", Field<DataTable>("logEventTable").Rows.Cast<DataRow>().Select(r => r["Level"] + " " + r["Message"]));
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                Run(() =>
+                {
+                    closeMessageBoxes();
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList()) f.Close();
+                    Form.Close();
+                });
+            }
+            catch (Exception) { }
+        }
+    }
+}
