@@ -4,9 +4,11 @@ using System.Configuration;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using BelmeLia;
 using BelmeLia.TelrolixObjects;
+using DevExpress.XtraEditors;
 using GaldaRixBroker;
 using QuaneVo;
 using RalviLor;
@@ -20,6 +22,8 @@ namespace BribeLix.Tests
     /// <summary>
     /// The QUOTES page's jobs through the libraries' managers, created and called as MainForm does
     /// (profile first, then the manager its account type picks), against the stand-in central server.
+    /// The broker's quotes go in through its QuoteOperations screen, and a declined sign-in goes through
+    /// MainForm: these need a display (Xvfb, see MainFormDriver).
     /// </summary>
     public class CentralServerTests : IClassFixture<StandInServerFixture>
     {
@@ -50,21 +54,43 @@ namespace BribeLix.Tests
             return (T)dac;
         }
 
-        /// <summary>The QuoteVersion_INSERT that the broker's QuoteOperations screen sends (single underlying),
-        /// through a client made as MainForm makes it for that screen; returns the new quote id.</summary>
-        static long insertQuoteAsQuoteOperations(string addresseeEntity)
+        /// <summary>The broker's QuoteOperations screen, opened as MainForm opens it (its sign-in fields, the account
+        /// type, BROKER_DAC_VERSION, a main-server client on the server's address), filled for a single-underlying
+        /// QuoteVersion_INSERT to the addressee of one check box ("CLY": CLYON_P, "CSFB": CSFB_L) and sent with its
+        /// Send button; returns the new quote id from the reply it shows.</summary>
+        static long insertQuoteAsQuoteOperations(string addresseeCheckBox)
         {
-            var client = new B2T_DataModelSoapClient();
-            client.Endpoint.Address = new EndpointAddress(server().MainServer);
-            var xml = "<TelrolixDirectAccessMessage EntityCode=\"GALDA_B\" ClientCode=\"BROKER1\" Password=\"broker1\" Command=\"QuoteVersion_INSERT\"" +
-                " SessionId=\"" + ConfigurationManager.AppSettings["SessionId"] + "\" ClientVersion=\"" + GaldaRixBrokerManager.BROKER_DAC_VERSION + "\">" +
-                "<QuoteCreatorCode>BROKER1</QuoteCreatorCode><ProductFinancialMarketCode>E</ProductFinancialMarketCode>" +
-                "<ProductUnderlyingTypeCode>S</ProductUnderlyingTypeCode><ProductUnderlyingCode>PA FP</ProductUnderlyingCode>" +
-                "<ProductDerivativeTypeCode>EC</ProductDerivativeTypeCode><ProductParameters>2027-06-18 100</ProductParameters>" +
-                "<AskPrice>4.25</AskPrice><AskSize>100</AskSize><BidPrice>4.05</BidPrice><BidSize>100</BidSize><ListedOrOTC>OTC</ListedOrOTC>" +
-                "<Addressees><Addressee EntityCode='" + addresseeEntity + "' AddresseeCode='*' Broadcast='1'/></Addressees>" +
-                "</TelrolixDirectAccessMessage>";
-            var response = XElement.Parse(client.UpdateDirectAccess(xml));
+            var reply = MainFormDriver.OnUiThread(() =>
+            {
+                var client = new B2T_DataModelSoapClient();
+                client.Endpoint.Address = new EndpointAddress(server().MainServer);
+                using (var form = new QuoteOperations(Broker[0], Broker[1], "BROKER", Broker[2], GaldaRixBrokerManager.BROKER_DAC_VERSION,
+                    ConfigurationManager.AppSettings["SessionId"], client))
+                {
+                    form.Show();
+                    // The designer fills every box with its own name; the broker empties them, then types the quote.
+                    Func<Control, IEnumerable<Control>> all = null;
+                    all = c => c.Controls.Cast<Control>().SelectMany(child => all(child).Concat(new[] { child }));
+                    foreach (var box in all(form).Where(c => c is TextBox || c is ComboBox)) box.Text = "";
+                    Action<string, string> type = (box, text) => MainFormDriver.Get<Control>(form, box).Text = text;
+                    type("textBoxQuoteCreatorCode", "BROKER1");
+                    MainFormDriver.Get<RadioButton>(form, "radioButtonSingleUL").Checked = true;
+                    type("textBoxProductFinancialMarketCode", "E");
+                    type("textBoxProductUnderlyingTypeCode", "S");
+                    type("textBoxProductUnderlyingCode", "PA FP");
+                    type("textBoxProductDerivativeTypeCode", "EC");
+                    type("textBoxProductParameters", "2027-06-18 100");
+                    type("textBoxAskPrice", "4.25");
+                    type("textBoxAskSize", "100");
+                    type("textBoxBidPrice", "4.05");
+                    type("textBoxBidSize", "100");
+                    type("comboBoxListedOrOTC", "OTC");
+                    MainFormDriver.Get<CheckBox>(form, "checkBox" + addresseeCheckBox).Checked = true;
+                    MainFormDriver.Invoke(form, "buttonSend_Click", null, EventArgs.Empty);
+                    return MainFormDriver.Get<Control>(form, "textBoxServerResponse").Text;
+                }
+            });
+            var response = XElement.Parse(reply);
             return long.Parse(response.Element(response.Name.Namespace + "QuoteId").Value);
         }
 
@@ -90,6 +116,40 @@ namespace BribeLix.Tests
             }
             Assert.False(trader.IsLoggedIn);
             Assert.False(profile(Trader1).InitProfile().IsAlreadyLogged);
+        }
+
+        [Fact]
+        public void MainFormSignIn_DeclinedForAnAccountInUse_StopsTheSignIn()
+        {
+            var trader = signIn<BelmeLiaManager>(Trader1);
+            try
+            {
+                using (var ui = new MainFormDriver())
+                {
+                    var tradeClient = ui.Run(() =>
+                    {
+                        ui.Field<TextEdit>("entityTextBox").Text = ui.Field<TextEdit>("tradeEntityCodeTextEdit").Text = Trader1[0];
+                        ui.Field<TextEdit>("clientTextBox").Text = ui.Field<TextEdit>("tradeClientCodeTextEdit").Text = Trader1[1];
+                        ui.Field<TextEdit>("passwordTextBox").Text = ui.Field<TextEdit>("tradePasswordTextEdit").Text = Trader1[2];
+                        return ui.Field<object>("traderApiService");
+                    });
+                    // The QUOTES sign-in (configureGaldaRix), then the TRADES one; the driver closes each
+                    // "Already logged in" box, which is not a Yes.
+                    ui.Click("loginButton_Click", null, EventArgs.Empty);
+                    ui.WaitFor(() => ui.MessageBoxes.Count == 1);
+                    ui.Click("tradeLoginButton_Click", null, EventArgs.Empty);
+                    ui.WaitFor(() => ui.MessageBoxes.Count == 2);
+
+                    Assert.All(ui.MessageBoxes, m => Assert.StartsWith("Already logged in: Your account is currently used.", m));
+                    Assert.Null(ui.Run(() => ui.Field<GaldaRixManager>("dac")));
+                    Assert.Same(tradeClient, ui.Run(() => ui.Field<object>("traderApiService")));
+                    Assert.False(ui.Run(() => ui.Field<bool>("isTradeApiLoggedIn")));
+                }
+            }
+            finally
+            {
+                logout(trader);
+            }
         }
 
         [Fact]
@@ -142,7 +202,7 @@ namespace BribeLix.Tests
                 Assert.True(rmq.DataStore.DerivativeTypes.ContainsKey("EC"));
 
                 broker = signIn<GaldaRixBrokerManager>(Broker);
-                long id = insertQuoteAsQuoteOperations("CSFB_L");
+                long id = insertQuoteAsQuoteOperations("CSFB");
                 Assert.True(context.RunUntil(() => rmq.TraderDataStore.Quotes.ContainsKey(id)), "the new quote was not pushed");
                 Assert.Equal(id, rmq.TraderDataStore.Quotes[id].BrokerProductId);
             }
@@ -198,7 +258,7 @@ namespace BribeLix.Tests
             BelmeLiaManager trader = null;
             try
             {
-                long id = insertQuoteAsQuoteOperations("CLYON_P");
+                long id = insertQuoteAsQuoteOperations("CLY");
                 trader = signIn<BelmeLiaManager>(Trader1);
                 var quote = trader.TraderDataStore.Quotes[id];
 
@@ -236,7 +296,7 @@ namespace BribeLix.Tests
             var broker = signIn<GaldaRixBrokerManager>(Broker);
             try
             {
-                long id = insertQuoteAsQuoteOperations("CLYON_P");
+                long id = insertQuoteAsQuoteOperations("CLY");
                 Assert.False(trader.TraderDataStore.Quotes.ContainsKey(id));
 
                 trader.tryPoll();
