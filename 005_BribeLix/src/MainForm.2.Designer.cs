@@ -387,7 +387,7 @@ namespace BribeLix {
             // gridColumnCommentField
             // 
             this.gridColumnCommentField.Caption = "Comment";
-            this.gridColumnCommentField.FieldName = "CommentField";
+            this.gridColumnCommentField.FieldName = "MergedComment";
             this.gridColumnCommentField.Name = "gridColumnCommentField";
             this.gridColumnCommentField.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.gridColumnCommentField.Visible = true;
@@ -433,7 +433,7 @@ namespace BribeLix {
             // gridColumnAddressees
             // 
             this.gridColumnAddressees.Caption = "Addressees";
-            this.gridColumnAddressees.FieldName = "AddresseesField";
+            this.gridColumnAddressees.FieldName = "AddresseeList";
             this.gridColumnAddressees.Name = "gridColumnAddressees";
             this.gridColumnAddressees.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.gridColumnAddressees.Visible = true;

@@ -48,6 +48,8 @@ namespace CentralServer
         public List<string> Addressees = new List<string>();
         public List<string> EverAddressed = new List<string>();
         public string AskTime, BidTime, TradedTime, LastChangeTime;
+        /// <summary>The ProductParameters the quote was inserted or requested with, sent with it as InputParameterString.</summary>
+        public string InputParameterString;
         public bool Disabled { get { return DisabledSeq != 0; } }
     }
 
@@ -349,6 +351,7 @@ namespace CentralServer
                 q.Fields["QuoteCreatorCode"] = broker.ClientCode;
                 applyFields(q, message, true);
                 if (string.IsNullOrEmpty(field(q, "ProductDerivativeTypeCode"))) throw new CentralError("ProductDerivativeTypeCode is required");
+                q.InputParameterString = field(q, "ProductParameters");
                 q.Id = nextQuoteId++;
                 q.CreatedSeq = q.ChangedSeq = ++seq;
                 quotes.Add(q.Id, q);
@@ -380,6 +383,7 @@ namespace CentralServer
             var q = new QuoteRec();
             applyFields(q, message, false);
             if (string.IsNullOrEmpty(field(q, "ProductDerivativeTypeCode"))) throw new CentralError("ProductDerivativeTypeCode is required");
+            q.InputParameterString = field(q, "ProductParameters");
             q.Id = nextQuoteId++;
             q.Fields["QuoteCreatorEntityCode"] = creatorEntity;
             q.Fields["QuoteCreatorCode"] = creatorCode;
@@ -396,7 +400,7 @@ namespace CentralServer
                 new XElement(N + "QuoteId", q.Id),
                 new XElement(N + "AskTime", q.AskTime ?? "DBNull"),
                 new XElement(N + "BidTime", q.BidTime ?? "DBNull"),
-                new XElement(N + "InputParameterString", (string)message.Element("ProductParameters") ?? "DBNull"),
+                new XElement(N + "InputParameterString", q.InputParameterString ?? "DBNull"),
                 new XElement(N + "ProductParameters", field(q, "ProductParameters") ?? "DBNull"),
                 q.MultiUnderlying == null ? null : new XElement(N + "ProductMultiUnderlying", new XAttribute("Name", multiName(q))),
                 legs(q));
@@ -518,6 +522,7 @@ namespace CentralServer
                 if (q.Fields.TryGetValue(f[0], out value)) e.Add(new XElement(N + f[0], value ?? "DBNull"));
             }
             if (forTrader && q.Fields.ContainsKey("BroadcastComment")) e.Add(new XElement(N + "Comment", q.Fields["BroadcastComment"] ?? "DBNull"));
+            e.Add(new XElement(N + "InputParameterString", q.InputParameterString ?? "DBNull"));
             e.Add(new XElement(N + "AskTime", q.AskTime ?? "DBNull"), new XElement(N + "BidTime", q.BidTime ?? "DBNull"),
                   new XElement(N + "TradedTime", q.TradedTime ?? "DBNull"), new XElement(N + "LastChangeTime", q.LastChangeTime ?? "DBNull"));
             if (q.MultiUnderlying != null) e.Add(new XElement(N + "ProductMultiUnderlying", new XAttribute("Name", multiName(q))));

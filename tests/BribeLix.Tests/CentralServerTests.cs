@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
 using System.ServiceModel;
@@ -85,6 +86,7 @@ namespace BribeLix.Tests
                     type("textBoxBidPrice", "4.05");
                     type("textBoxBidSize", "100");
                     type("comboBoxListedOrOTC", "OTC");
+                    type("textBoxBroadcastComment", "first quote");
                     MainFormDriver.Get<CheckBox>(form, "checkBox" + addresseeCheckBox).Checked = true;
                     MainFormDriver.Invoke(form, "buttonSend_Click", null, EventArgs.Empty);
                     return MainFormDriver.Get<Control>(form, "textBoxServerResponse").Text;
@@ -305,6 +307,21 @@ namespace BribeLix.Tests
                 Assert.Equal(4.25m, quote.AskPrice);
                 Assert.Equal("100", quote.Legs.Single().Strike);
                 Assert.Equal("European Call", quote.DerivativeType.Name);
+
+                // What the quote grids show in their Comment, Parameters and Addressees columns.
+                broker.tryPoll();
+                var brokerQuote = broker.BrokerDataStore.Quotes[id];
+                var fields = MainFormDriver.OnUiThread(() =>
+                {
+                    using (var form = new MainForm())
+                        return new[] { "gridColumnCommentField", "gridColumnInputParameterStringField", "gridColumnAddressees" }
+                            .Select(c => MainFormDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, c).FieldName).ToArray();
+                });
+                Func<object, string, string> cell = (row, field) => (string)TypeDescriptor.GetProperties(row)[field].GetValue(row);
+                Assert.Equal("first quote", cell(quote, fields[0]).Trim());
+                Assert.Equal("2027-06-18 100", cell(quote, fields[1]));
+                Assert.Equal("2027-06-18 100", cell(brokerQuote, fields[1]));
+                Assert.Equal("CLYON_P.*; ", cell(brokerQuote, fields[2]));
             }
             finally
             {

@@ -70,7 +70,7 @@ namespace BribeLix.Tests
 
         public T Run<T>(Func<T> f) { return (T)Form.Invoke(f); }
         public void Run(Action a) { Form.Invoke(a); }
-        public void Post(Action a) { Form.BeginInvoke(a); }
+        public IAsyncResult Post(Action a) { return Form.BeginInvoke(a); }
 
         /// <summary>A private member of MainForm (call on the UI thread).</summary>
         public T Field<T>(string name) { return Get<T>(Form, name); }

@@ -48,10 +48,10 @@ namespace BribeLix.Tests
             pollOnce(ui, "tradePolAckIdEditItem", "tradePollOnceButtonItem_ItemClick");
         }
 
-        /// <summary>The menu item a right-click on the row with this id offers, clicked.</summary>
-        static void clickRowMenu(MainFormDriver ui, string table, long id, string handler)
+        /// <summary>The menu item a right-click on the row with this id offers, clicked; completed once its handler has returned.</summary>
+        static IAsyncResult clickRowMenu(MainFormDriver ui, string table, long id, string handler)
         {
-            ui.Post(() =>
+            return ui.Post(() =>
             {
                 var item = new DXMenuItem("menu") { Tag = ui.Field<DataTable>(table).Rows.Find(id) };
                 ui.Invoke(handler, item, EventArgs.Empty);
@@ -119,14 +119,18 @@ namespace BribeLix.Tests
             {
                 tradeSignIn(ui, Trader1);
 
-                clickRowMenu(ui, "tradeTable", 1001, "confirmationTraderAcceptMenu_Click");
+                // Each action is sent once its dialog is closed; the next click waits for it, so that
+                // the next dialog is not taken for this one and the poll comes after both.
+                var accept = clickRowMenu(ui, "tradeTable", 1001, "confirmationTraderAcceptMenu_Click");
                 ui.Dialog<ConfirmationTraderCommentForm>(f =>
                 {
                     MainFormDriver.Get<Control>(f, "commentEdit").Text = "agreed";
                     MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty);
                 });
-                clickRowMenu(ui, "tradeTable", 1002, "confirmationTraderRejectMenu_Click");
+                ui.WaitFor(() => accept.IsCompleted);
+                var reject = clickRowMenu(ui, "tradeTable", 1002, "confirmationTraderRejectMenu_Click");
                 ui.Dialog<ConfirmationTraderCommentForm>(f => MainFormDriver.Invoke(f, "buttonOK_Click", null, EventArgs.Empty));
+                ui.WaitFor(() => reject.IsCompleted);
                 tradePollOnce(ui);
 
                 Assert.Equal("Accepted", status(ui, "tradeTable", 1001));
