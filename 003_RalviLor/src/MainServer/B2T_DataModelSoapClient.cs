@@ -369,9 +369,12 @@ namespace RalviLor.MainServer {
             return ((B2T_DataModelSoap)(this)).SupervisionUpdateSAsync(inValue);
         }
         
+        // The synchronous operations the program calls (RecommendedVersions, UpdateDirectAccess, the Delta polls, pricer codes)
+        // run the channel call on a pool thread: Mono's HttpWebRequest resumes on the caller's
+        // SynchronizationContext, so on a window's thread that waits for the call the answer would wait out the send timeout.
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RecommendedVersionsResponse B2T_DataModelSoap.RecommendedVersions(RecommendedVersionsRequest request) {
-            return base.Channel.RecommendedVersions(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RecommendedVersions(request)).GetAwaiter().GetResult();
         }
         
         public string RecommendedVersions(string TypeClient) {
@@ -564,7 +567,7 @@ namespace RalviLor.MainServer {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         UpdateDirectAccessResponse B2T_DataModelSoap.UpdateDirectAccess(UpdateDirectAccessRequest request) {
-            return base.Channel.UpdateDirectAccess(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateDirectAccess(request)).GetAwaiter().GetResult();
         }
         
         public string UpdateDirectAccess(string xmlDocumentString) {
@@ -664,7 +667,7 @@ namespace RalviLor.MainServer {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetAllMyEntityQuotesDirectAccessDeltaResponse B2T_DataModelSoap.GetAllMyEntityQuotesDirectAccessDelta(GetAllMyEntityQuotesDirectAccessDeltaRequest request) {
-            return base.Channel.GetAllMyEntityQuotesDirectAccessDelta(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllMyEntityQuotesDirectAccessDelta(request)).GetAwaiter().GetResult();
         }
         
         public string GetAllMyEntityQuotesDirectAccessDelta(string xmlDocumentString) {
@@ -764,7 +767,7 @@ namespace RalviLor.MainServer {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetAllMyRepliesDirectAccessDeltaResponse B2T_DataModelSoap.GetAllMyRepliesDirectAccessDelta(GetAllMyRepliesDirectAccessDeltaRequest request) {
-            return base.Channel.GetAllMyRepliesDirectAccessDelta(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllMyRepliesDirectAccessDelta(request)).GetAwaiter().GetResult();
         }
         
         public string GetAllMyRepliesDirectAccessDelta(string xmlDocumentString) {
@@ -789,7 +792,7 @@ namespace RalviLor.MainServer {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetAllMyEntityPricerCodesDirectAccessResponse B2T_DataModelSoap.GetAllMyEntityPricerCodesDirectAccess(GetAllMyEntityPricerCodesDirectAccessRequest request) {
-            return base.Channel.GetAllMyEntityPricerCodesDirectAccess(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllMyEntityPricerCodesDirectAccess(request)).GetAwaiter().GetResult();
         }
         
         public string GetAllMyEntityPricerCodesDirectAccess(string xmlDocumentString) {

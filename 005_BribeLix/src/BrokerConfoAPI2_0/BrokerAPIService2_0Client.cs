@@ -49,8 +49,10 @@ namespace BribeLix.BrokerConfoAPI2_0 {
             return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllMyConfirmationsHistory(credentials, parameters));
         }
         
+        // CreateConfirmation and CancelConfirmation run the channel call on a pool thread: Mono's HttpWebRequest resumes on the caller's
+        // SynchronizationContext, so on a window's thread that waits for the call the answer would wait out the send timeout.
         public CreateConfirmationReply CreateConfirmation(Credentials credentials, CreateConfirmationParameters parameters) {
-            return base.Channel.CreateConfirmation(credentials, parameters);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CreateConfirmation(credentials, parameters)).GetAwaiter().GetResult();
         }
         
         public System.Threading.Tasks.Task<CreateConfirmationReply> CreateConfirmationAsync(Credentials credentials, CreateConfirmationParameters parameters) {
@@ -58,7 +60,7 @@ namespace BribeLix.BrokerConfoAPI2_0 {
         }
         
         public CancelConfirmationReply CancelConfirmation(Credentials credentials, CancelConfirmationParameters parameters) {
-            return base.Channel.CancelConfirmation(credentials, parameters);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CancelConfirmation(credentials, parameters)).GetAwaiter().GetResult();
         }
         
         public System.Threading.Tasks.Task<CancelConfirmationReply> CancelConfirmationAsync(Credentials credentials, CancelConfirmationParameters parameters) {

@@ -41,8 +41,10 @@ namespace BribeLix.TraderConfoAPI1_6 {
             return System.Threading.Tasks.Task.Run(() => base.Channel.GetTradeHistory(tradeHistoryRequest));
         }
         
+        // UpdateTrade runs the channel call on a pool thread: Mono's HttpWebRequest resumes on the caller's
+        // SynchronizationContext, so on a window's thread that waits for the call the answer would wait out the send timeout.
         public TradeActionResponse UpdateTrade(TradeActionRequest tradeActionRequest) {
-            return base.Channel.UpdateTrade(tradeActionRequest);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateTrade(tradeActionRequest)).GetAwaiter().GetResult();
         }
         
         public System.Threading.Tasks.Task<TradeActionResponse> UpdateTradeAsync(TradeActionRequest tradeActionRequest) {

@@ -63,9 +63,11 @@ namespace BelmeLia.ListenServer {
             return base.Channel.PollAsync(request);
         }
         
+        // PollDirectAccess runs the channel call on a pool thread: Mono's HttpWebRequest resumes on the caller's
+        // SynchronizationContext, so on a window's thread that waits for the call the answer would wait out the send timeout.
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         PollDirectAccessResponse ListenServerSoap.PollDirectAccess(PollDirectAccessRequest request) {
-            return base.Channel.PollDirectAccess(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PollDirectAccess(request)).GetAwaiter().GetResult();
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
