@@ -79,8 +79,9 @@ namespace GaldaRixBroker {
             var brokerPollRes = (BrokerPollResponse)response;
 
             foreach (Addressee addr in brokerPollRes.Addressees){
-                // Add is used rather than the indexer, so a poll that resends a known addressee
-                // key may throw here.
+                // A poll that resends a known addressee key replaces the stored entry.
+                if (Addressees.ContainsKey(addr.GetKey()))
+                    Addressees.Remove(addr.GetKey());
                 Addressees.Add(addr.GetKey(), addr);
             }
             // The base update fills deletedQuotes and deletedReplies; the broker commands below
@@ -154,8 +155,8 @@ namespace GaldaRixBroker {
             base.notifyChangesFromUpdate(response, deletedQuotes, deletedReplies);
             if (response.QuoteCommands.Count > 0) {
                 onQuoteListModified(new BrokerQuotesEventArgs(
-                    newQuotes: response.QuoteCommands.Where(c => c.Command == "INSERT").Select(c => Quotes[(long)c.QuoteId]),
-                    modifiedQuotes: response.QuoteCommands.Where(c => c.Command == "UPDATE").Select(c => Quotes[(long)c.QuoteId]),
+                    newQuotes: response.QuoteCommands.Where(c => c.Command == "INSERT" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Quotes[(long)c.QuoteId]),
+                    modifiedQuotes: response.QuoteCommands.Where(c => c.Command == "UPDATE" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Quotes[(long)c.QuoteId]),
                     deletedQuotes: deletedQuotes.Cast<BrokerQuote>().ToList()
                 ));
             }
@@ -164,13 +165,13 @@ namespace GaldaRixBroker {
                 // its own new, modified and deleted sets.
                 onQuoteReplyModified(
                     new BrokerQuoteRepliesEventArgs(
-                        newQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsBid && c.Command == "INSERT").Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
-                        modifiedQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsBid && c.Command == "UPDATE").Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
+                        newQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsBid && c.Command == "INSERT" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
+                        modifiedQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsBid && c.Command == "UPDATE" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
                         deletedQuoteReplies: deletedReplies.Where(r => r.IsBid).Select(r => Tuple.Create(Quotes[r.QuoteId], r))
                     ),
                     new BrokerQuoteRepliesEventArgs(
-                        newQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsAsk && c.Command == "INSERT").Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
-                        modifiedQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsAsk && c.Command == "UPDATE").Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
+                        newQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsAsk && c.Command == "INSERT" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
+                        modifiedQuoteReplies: brokerPollRes.QuoteReplyCommandsBroker.Where(c => c.Reply.IsAsk && c.Command == "UPDATE" && Quotes.ContainsKey((long)c.QuoteId)).Select(c => Tuple.Create(Quotes[(long)c.QuoteId], QuoteReplies[c.Reply.GetKey()])),
                         deletedQuoteReplies: deletedReplies.Where(r => r.IsAsk).Select(r => Tuple.Create(Quotes[r.QuoteId], r))
                     )
                 );
@@ -182,9 +183,13 @@ namespace GaldaRixBroker {
         /// In the broker client, the reply delta is transfered as an XmlNode to give to the serializer afterwards
         /// </summary>
         private void applyQuoteReplyDeltaCommandBroker(QuoteReplyCommandBroker item, List<QuoteReply> deletedReplies) {
-            // getQuote returns null for a command with no reply or an unknown quote id, and the
-            // next line then throws.
+            // getQuote returns null for a command with no reply or an unknown quote id, and such
+            // a command is skipped.
             var quote = getQuote(item) as Quote;
+            if (quote == null) {
+                logger.Warn("Reply command for an unknown quote or without a reply. Quote: " + item.QuoteId);
+                return;
+            }
             // Each raw reply node is kept on the quote as a numbered message; NMessages is both
             // its id and the counter.
             QuoteMessageXML message = new QuoteMessageXML(quote.NMessages, item.Command + " REPLY", item.NodeReply.OuterXml);

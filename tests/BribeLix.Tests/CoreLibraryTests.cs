@@ -37,7 +37,8 @@ namespace BribeLix.Tests
         {
             var store = new TelrolixBrokerDataStore();
             int replyEvents = 0;
-            store.QuoteReplyModified += (s, bid, ask) => replyEvents++;
+            GaldaRixBroker.Events.BrokerQuoteRepliesEventArgs lastBid = null;
+            store.QuoteReplyModified += (s, bid, ask) => { replyEvents++; lastBid = bid; };
             store.BuildDatasFromLoginResponse($"<TelrolixDirectAccessResponse {NS}>{REFERENCE_DATA}" +
                 "<Addressees><Addressee EntityCode='TRD' Code='T1' Name='Trader 1' TypeCode='Client' ShortCode='T1'/></Addressees>" +
                 "<Quotes>" + quote("INSERT", 42, "<ProductDerivativeTypeCode>CALL</ProductDerivativeTypeCode><AskPrice>1.5</AskPrice>" + LEGS) + "</Quotes>" +
@@ -72,6 +73,13 @@ namespace BribeLix.Tests
             Assert.Equal(1.9m, left.Price);
             Assert.False(store.Quotes.ContainsKey(43));
             Assert.Equal(2, replyEvents);
+
+            // A reply for a quote the store no longer holds is skipped; the rest of the poll still applies.
+            store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS}><QuoteReplies><Quote QuoteId='43'>" +
+                "<AskReply Command='INSERT' EntityCode='TRD' AddresseeCode='T2' Price='2.1' Time='2024-07-01 10:02:00.000'/></Quote><Quote QuoteId='42'>" +
+                "<BidReply Command='INSERT' EntityCode='TRD' AddresseeCode='T2' Price='1.3' Time='2024-07-01 10:03:00.000'/></Quote></QuoteReplies></TelrolixDirectAccessResponse>", "sent");
+            Assert.Equal(2, store.Quotes[42].Replies.Count);
+            Assert.Equal(1.3m, Assert.Single(lastBid.InsertedQuoteReplies).Item2.Price);
         }
 
         [Fact]
