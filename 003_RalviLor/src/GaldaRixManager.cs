@@ -361,7 +361,18 @@ namespace RalviLor
                     // is running this check. This path always throws, whatever throwException
                     // says.
                     isPolling = false;
-                    Logout();
+                    if (isLoggedOut)
+                    {
+                        // Already inside Logout: end the session locally instead of sending
+                        // another logout message.
+                        IsLoggedIn = false;
+                        isLoggedOut = false;
+                        onLoggedOut(EventArgs.Empty);
+                    }
+                    else
+                    {
+                        Logout();
+                    }
                     throw new Exception("You have been disconnected from the server. ");
                 }
                 else if (ex.Message == "You are logged on another PC")
