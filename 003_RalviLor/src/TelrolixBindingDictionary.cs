@@ -91,9 +91,12 @@ namespace RalviLor
             throw new NotImplementedException("Use Remove(TK key, TV item)");
         }
 
-        void RemoveItem(int idx)
+        protected override void RemoveItem(int idx)
         {
-            throw new NotImplementedException("Use Remove(TK key, TV item)");
+            TV item = Items[idx];
+            foreach (TK key in index.Where(p => EqualityComparer<TV>.Default.Equals(p.Value, item)).Select(p => p.Key).ToList())
+                index.Remove(key);
+            base.RemoveItem(idx);
         }
 
         void Clear()
@@ -101,9 +104,10 @@ namespace RalviLor
             throw new NotImplementedException("Clear is unsupported");
         }
 
-        void ClearItems()
+        protected override void ClearItems()
         {
-            throw new NotImplementedException("ClearItems is unsupported");
+            index.Clear();
+            base.ClearItems();
         }
     }
 }
