@@ -37,7 +37,12 @@ namespace RalviLor
 
         public virtual string GetXMLCredential()
         {
-            return String.Format(XML_CREDENTIALS_NORMAL, credentials.EntityCode, credentials.ClientCode, credentials.Password, credentials.SessionId, version);            
+            return String.Format(XML_CREDENTIALS_NORMAL,
+                System.Security.SecurityElement.Escape(credentials.EntityCode),
+                System.Security.SecurityElement.Escape(credentials.ClientCode),
+                System.Security.SecurityElement.Escape(credentials.Password),
+                System.Security.SecurityElement.Escape(credentials.SessionId),
+                System.Security.SecurityElement.Escape(version));
         }
 
         /// <summary>
@@ -52,14 +57,15 @@ namespace RalviLor
 
 		/// <summary>
 		/// Lets XmlDocument do the escaping: setting InnerText and reading InnerXml returns the
-		/// text with markup characters such as &amp; and &lt; replaced by entities.
+		/// text with markup characters such as &amp; and &lt; replaced by entities. The apostrophe,
+		/// which it leaves, is replaced too, as the values go into single-quoted attributes.
 		/// </summary>
 		public static string XmlEscapeAttribute(string unescaped)
 	    {
 			var doc = new System.Xml.XmlDocument();
 			var attribute = doc.CreateAttribute("attr");
 			attribute.InnerText = unescaped;
-			return attribute.InnerXml;
+			return attribute.InnerXml.Replace("'", "&apos;");
 	    }
 	}
 
