@@ -192,9 +192,11 @@ namespace BribeLix.Tests
             {
                 SynchronizationContext.SetSynchronizationContext(previous);
             }
-            bool loggedIn = false, loggedOut = false;
+            bool loggedIn = false;
+            int loggedOut = 0, errors = 0;
             rmq.LoggedIn += (s, e) => loggedIn = true;
-            rmq.LoggedOut += (s, e) => loggedOut = true;
+            rmq.LoggedOut += (s, e) => loggedOut++;
+            rmq.Error += (s, e) => errors++;
             GaldaRixBrokerManager broker = null;
             try
             {
@@ -213,8 +215,10 @@ namespace BribeLix.Tests
                 rmq.Logout();
                 logout(broker);
             }
-            Assert.True(context.RunUntil(() => loggedOut));
+            Assert.True(context.RunUntil(() => loggedOut > 0));
             Assert.False(rmq.IsLoggedIn);
+            // The logout closes the connection without a disconnection error or a second LoggedOut.
+            Assert.False(context.RunUntil(() => errors > 0 || loggedOut > 1, 1));
         }
 
         [Fact]

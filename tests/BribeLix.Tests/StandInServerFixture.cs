@@ -87,17 +87,27 @@ namespace BribeLix.Tests
             queue.Add(new KeyValuePair<SendOrPostCallback, object>(d, state));
         }
 
-        /// <summary>Runs posted work until the condition holds; false after the timeout.</summary>
+        /// <summary>Runs posted work until the condition holds, with this context current while the work
+        /// runs, as on a form's thread; false after the timeout.</summary>
         public bool RunUntil(Func<bool> condition, int seconds = 20)
         {
             var deadline = DateTime.UtcNow.AddSeconds(seconds);
-            while (!condition())
+            var previous = Current;
+            SetSynchronizationContext(this);
+            try
             {
-                KeyValuePair<SendOrPostCallback, object> work;
-                if (queue.TryTake(out work, 100)) work.Key(work.Value);
-                else if (DateTime.UtcNow > deadline) return false;
+                while (!condition())
+                {
+                    if (DateTime.UtcNow > deadline) return false;
+                    KeyValuePair<SendOrPostCallback, object> work;
+                    if (queue.TryTake(out work, 100)) work.Key(work.Value);
+                }
+                return true;
             }
-            return true;
+            finally
+            {
+                SetSynchronizationContext(previous);
+            }
         }
     }
 }

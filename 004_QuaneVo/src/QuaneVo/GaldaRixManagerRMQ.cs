@@ -483,7 +483,10 @@ namespace QuaneVo
         private void Connection_ConnectionShutdown(object sender, ShutdownEventArgs e)
         {
             if (e.Initiator == ShutdownInitiator.Application)
+            {
                 logger.Debug("Connection_ConnectionShutdown : " + e + " - sender:" + sender);
+                return;
+            }
             else
                 logger.Error("Connection_ConnectionShutdown : " + e + " - sender:" + sender);
             // Uses the cause's exception message when there is one, otherwise the broker's reply
@@ -491,7 +494,7 @@ namespace QuaneVo
             string msg = e.Cause != null ? e.Cause.ToString() : e.ReplyText;
             if (e.Cause is Exception)
                 msg = ((Exception)e.Cause).Message;
-            // Any shutdown, including one started by this application, is reported as a
+            // A shutdown not started by this application is reported as a
             // disconnection and logs the user out.
             handleLogoutOnRmqError(new ApplicationException("You have been disconnected" + Environment.NewLine + msg));
         }
