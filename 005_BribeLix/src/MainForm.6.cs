@@ -228,32 +228,40 @@ namespace BribeLix
 
         private async void blockTradeSignInButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (isBlockTradeApiLoggedIn)
+            try
             {
-                stopBlockTradeAutoPoll();
-
-                var request = new LogoutRequest();
-                request.Credentials = getBlockTradeApiCredentials();
-                var response = await blockTradeApiService.LogoutAsync(request);
-
-                // A "not currently logged" error is treated as a successful logout, so the form
-                // can leave a session the server already dropped.
-                if (!string.IsNullOrEmpty(response.Error) && !response.Error.Contains("not currently logged"))
+                if (isBlockTradeApiLoggedIn)
                 {
-                    throw new ApplicationException(response.Error);
-                }
+                    stopBlockTradeAutoPoll();
 
-                // Flipped only after the server accepted the logout, or reported that no session
-                // existed; any other error throws before this point and the state stays logged in.
-                // That exception escapes an async void handler and is not caught here.
-                isBlockTradeApiLoggedIn = !isBlockTradeApiLoggedIn;
-                setBlockTradeControlEnabled(isBlockTradeApiLoggedIn);
-                blockTradeTabStatus = "[" + blockTradeEntityCodeTextEdit.Text + " / " + blockTradeClientCodeTextEdit.Text + "] not logged. ";
-                refreshStatusBarLabel();
+                    var request = new LogoutRequest();
+                    request.Credentials = getBlockTradeApiCredentials();
+                    var response = await blockTradeApiService.LogoutAsync(request);
+
+                    // A "not currently logged" error is treated as a successful logout, so the form
+                    // can leave a session the server already dropped.
+                    if (!string.IsNullOrEmpty(response.Error) && !response.Error.Contains("not currently logged"))
+                    {
+                        throw new ApplicationException(response.Error);
+                    }
+
+                    // Flipped only after the server accepted the logout, or reported that no session
+                    // existed; any other error throws before this point and the state stays logged in.
+                    // That exception is caught and reported below.
+                    isBlockTradeApiLoggedIn = !isBlockTradeApiLoggedIn;
+                    setBlockTradeControlEnabled(isBlockTradeApiLoggedIn);
+                    blockTradeTabStatus = "[" + blockTradeEntityCodeTextEdit.Text + " / " + blockTradeClientCodeTextEdit.Text + "] not logged. ";
+                    refreshStatusBarLabel();
+                }
+                else
+                {
+                    blockTradeSignInFlyoutPanel.ShowPopup();
+                }
             }
-            else
+            catch (Exception ex)
             {
-                blockTradeSignInFlyoutPanel.ShowPopup();
+                logger.Error(ex.ToString());
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -491,56 +499,67 @@ namespace BribeLix
 
         private async void approveBlockTrade(DataRow row)
         {
-            // A missing id (DBNull) gives null here and the action is silently skipped.
-            var id = row[blockTradeIdGridColumn.FieldName] as Int64?;
-            if(id == null)
+            try
             {
-                return;
-            }
-
-            var exchange = row[blockTradeExchangeGridColumn.FieldName].ToString();
-            if(String.IsNullOrEmpty(exchange))
-            {
-                return;
-            }
-
-            var exParams = new ExchangeApprovalParameters();
-            // Only EUREX is handled; any other exchange throws before a request is sent. The
-            // exchange name must match exactly, case included.
-            if (exchange == "EUREX")
-            {
-                var form = new BlockTradeEurexApprovalForm();
-                // If the dialog is cancelled, the approval is still sent, with empty exchange
-                // parameters.
-                if (form.ShowDialog() == DialogResult.OK && form.ExchangeApprovalParameters != null)
+                // A missing id (DBNull) gives null here and the action is silently skipped.
+                var id = row[blockTradeIdGridColumn.FieldName] as Int64?;
+                if(id == null)
                 {
-                    exParams.Eurex = form.ExchangeApprovalParameters;
+                    return;
+                }
+
+                var exchange = row[blockTradeExchangeGridColumn.FieldName].ToString();
+                if(String.IsNullOrEmpty(exchange))
+                {
+                    return;
+                }
+
+                var exParams = new ExchangeApprovalParameters();
+                // Only EUREX is handled; any other exchange throws before a request is sent. The
+                // exchange name must match exactly, case included.
+                if (exchange == "EUREX")
+                {
+                    var form = new BlockTradeEurexApprovalForm();
+                    // If the dialog is cancelled, no approval is sent.
+                    if (form.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    if (form.ExchangeApprovalParameters != null)
+                    {
+                        exParams.Eurex = form.ExchangeApprovalParameters;
+                    }
+                }
+                else
+                {
+                    throw new ApplicationException("Unknown exchange");
+                }
+
+                var credentials = getBlockTradeApiCredentials();
+                var parameters = new ApproveBlockTradeParameters()
+                {
+                    Exchange = exchange,
+                    BlockTradeId = id.Value,
+                    ExchangeApprovalParameters = exParams
+                };
+
+                // approveBlockTrade is async void, so exceptions are caught and reported here rather
+                // than by the caller's try block. The grid is not refreshed here; the new status only
+                // appears on a later poll.
+                var response = await blockTradeApiService.ApproveBlockTradeAsync(credentials, parameters);
+                if (string.IsNullOrEmpty(response.Error))
+                {
+                    MessageBox.Show(this, "Block trade approved", "Approved", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(this, response.Error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else
+            catch (Exception ex)
             {
-                throw new ApplicationException("Unknown exchange");
-            }
-
-            var credentials = getBlockTradeApiCredentials();
-            var parameters = new ApproveBlockTradeParameters()
-            {
-                Exchange = exchange,
-                BlockTradeId = id.Value,
-                ExchangeApprovalParameters = exParams
-            };
-
-            // approveBlockTrade is async void, so an exception after this await is not caught by
-            // the caller's try block. The grid is not refreshed here; the new status only appears
-            // on a later poll.
-            var response = await blockTradeApiService.ApproveBlockTradeAsync(credentials, parameters);
-            if (string.IsNullOrEmpty(response.Error))
-            {
-                MessageBox.Show(this, "Block trade approved", "Approved", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            else
-            {
-                MessageBox.Show(this, response.Error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                logger.Error(ex.ToString());
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -595,34 +614,42 @@ namespace BribeLix
 
         private async void declineBlockTrade(DataRow row)
         {
-            var id = row[blockTradeIdGridColumn.FieldName] as Int64?;
-            if(id == null)
+            try
             {
-                return;
-            }
+                var id = row[blockTradeIdGridColumn.FieldName] as Int64?;
+                if(id == null)
+                {
+                    return;
+                }
 
-            var exchange = row[blockTradeExchangeGridColumn.FieldName].ToString();
-            if(String.IsNullOrEmpty(exchange))
-            {
-                return;
-            }
+                var exchange = row[blockTradeExchangeGridColumn.FieldName].ToString();
+                if(String.IsNullOrEmpty(exchange))
+                {
+                    return;
+                }
 
-            var credentials = getBlockTradeApiCredentials();
-            var parameters = new DeclineBlockTradeParameters()
-            {
-                Exchange = exchange,
-                BlockTradeId = id.Value
-            };
+                var credentials = getBlockTradeApiCredentials();
+                var parameters = new DeclineBlockTradeParameters()
+                {
+                    Exchange = exchange,
+                    BlockTradeId = id.Value
+                };
 
-            // As with approval, the declined status shows in the grid only after the next poll.
-            var response = await blockTradeApiService.DeclineBlockTradeAsync(credentials, parameters);
-            if (string.IsNullOrEmpty(response.Error))
-            {
-                MessageBox.Show(this, "Block trade declined", "Declined", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // As with approval, the declined status shows in the grid only after the next poll.
+                var response = await blockTradeApiService.DeclineBlockTradeAsync(credentials, parameters);
+                if (string.IsNullOrEmpty(response.Error))
+                {
+                    MessageBox.Show(this, "Block trade declined", "Declined", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(this, response.Error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show(this, response.Error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                logger.Error(ex.ToString());
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -201,6 +201,11 @@ namespace BribeLix.Tests
                 Assert.Empty(ui.MessageBoxes);
                 Assert.Equal(new long[] { 2001, 2002, 2003 }, ui.Run(() => ui.Field<DataTable>("blockTradeTable").Rows.Cast<DataRow>().Select(r => (long)r["Id"]).OrderBy(i => i).ToList()));
 
+                // Cancelling the EUREX dialog sends no approval.
+                var cancelled = clickRowMenu(ui, "blockTradeTable", 2002, "blockTradeApproveMenu_Click");
+                ui.Dialog<BlockTradeEurexApprovalForm>(f => MainFormDriver.Invoke(f, "buttonCancel_Click", null, EventArgs.Empty));
+                ui.WaitFor(() => cancelled.IsCompleted);
+
                 // Approved through the EUREX dialog, with its exchange parameters (account G2).
                 clickRowMenu(ui, "blockTradeTable", 2001, "blockTradeApproveMenu_Click");
                 ui.Dialog<BlockTradeEurexApprovalForm>(f =>
