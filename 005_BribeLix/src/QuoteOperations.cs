@@ -1341,6 +1341,11 @@ namespace BribeLix
 				}
 
 				
+                if (this.checkBoxSCT.Checked == true)
+                {
+                    addAddresseesXml.Add("<Addressee EntityCode='SCT' AddresseeCode='*' Broadcast='1'/>");
+                }
+
                 // In INSERT only the custom entry switches attribute name by version: Code from
                 // 1.9, AddresseeCode before that.
                 if (this.checkBoxCustomAdressee.Checked == true)
