@@ -211,10 +211,10 @@ namespace BelmeLia
             // Quote events
             if (response.QuoteCommands.Count > 0)
             {
-                // Looks up inserted and updated quotes by id in Quotes, so an INSERT later
-                // disabled in the same poll would throw here with KeyNotFoundException.
-                onQuoteListModified(new TraderQuotesEventArgs(response.QuoteCommands.Where(c => c.Command == "INSERT").Select(c => this.Quotes[c.QuoteId.Value]),
-                                                              response.QuoteCommands.Where(c => c.Command == "UPDATE").Select(c => this.Quotes[c.QuoteId.Value]),
+                // Looks up inserted and updated quotes by id in Quotes, skipping ids no longer
+                // present, such as an INSERT later disabled in the same poll.
+                onQuoteListModified(new TraderQuotesEventArgs(response.QuoteCommands.Where(c => c.Command == "INSERT" && this.Quotes.ContainsKey(c.QuoteId.Value)).Select(c => this.Quotes[c.QuoteId.Value]),
+                                                              response.QuoteCommands.Where(c => c.Command == "UPDATE" && this.Quotes.ContainsKey(c.QuoteId.Value)).Select(c => this.Quotes[c.QuoteId.Value]),
                                                               deletedQuotes.Cast<TraderQuote>().ToList()));  
             }
 
