@@ -220,7 +220,7 @@ namespace BelmeLia
 			returned.Mode = getAttributeValue(replyNode, XMLStrings.STR_MODE);
 			// Price and Acknowledged are required: missing or malformed values throw, unlike the
 			// custom fields, which tolerate absence.
-			returned.Price = decimal.Parse(getAttributeValue(replyNode, XMLStrings.STR_PRICE));
+			returned.Price = decimal.Parse(getAttributeValue(replyNode, XMLStrings.STR_PRICE), System.Globalization.CultureInfo.InvariantCulture);
 			returned.Size = ParseInt(getAttributeValue(replyNode, XMLStrings.STR_SIZE));
 			returned.Comment = getAttributeValue(replyNode, XMLStrings.STR_COMMENT);
 			returned.Acknowledged = Boolean.Parse(getAttributeValue(replyNode, XMLStrings.STR_ACKNOWLEDGED));

@@ -32,6 +32,15 @@ namespace BribeLix.Tests
 
         static TelrolixCredentials credentials() => new TelrolixCredentials("TRD", "T1", "pw", "S1");
 
+        /// <summary>Runs the call under a culture with a decimal comma.</summary>
+        static T underDecimalComma<T>(Func<T> call)
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            try { return call(); }
+            finally { CultureInfo.CurrentCulture = culture; }
+        }
+
         [Fact]
         public void BrokerStore_AppliesLoginThenQuoteAndReplyDeltas()
         {
@@ -95,13 +104,13 @@ namespace BribeLix.Tests
             Assert.Equal("Broker", store.QuoteCreators.Single().EntityType);
             Assert.True(Assert.Single(store.Quotes[5].Replies).IsBid);
 
-            var poll = store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS} ResponseId='12'>" +
+            var poll = underDecimalComma(() => store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS} ResponseId='12'>" +
                 quote("INSERT", 6, "<BrokerProductId>600</BrokerProductId><ProductDerivativeTypeCode>CALL</ProductDerivativeTypeCode><Legs/>") +
                 quote("UPDATE", 5, "<AskPrice>1.7</AskPrice>") +
                 quote("DISABLE", 9, "") +
                 "<QuoteReply BrokerProductId='500' TraderCode='T1'><Ask Mode='SET' Price='1.8' Size='5' Acknowledged='False' Time='2024-07-01 10:05:00.000'/>" +
                 "<Bid Mode='DROP' Price='1.2' Acknowledged='True'/></QuoteReply>" +
-                "</TelrolixDirectAccessResponse>", null);
+                "</TelrolixDirectAccessResponse>", null));
 
             Assert.Equal("12", poll.ResponseId);
             Assert.Equal(600, store.Quotes[6].BrokerProductId);
