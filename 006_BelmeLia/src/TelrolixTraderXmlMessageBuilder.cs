@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Security;
 using RalviLor;
 using RalviLor.TelrolixObjects;
@@ -138,19 +139,18 @@ namespace BelmeLia
 
 		public string GetQuoteReplySet(QuoteReply reply)
 		{
-			// Price, the bools and, in the request templates, the numbers are formatted with the
-			// current culture, so a decimal comma is possible. An empty comment is sent as DBNull,
-			// not as an empty string.
-			string askBid = String.Format(reply.IsBid ? XML_QUOTE_REPLY_BID:XML_QUOTE_REPLY_ASK, reply.Price,
-																							 reply.Size == null ? "DBNull" : reply.Size.ToString(),
+			// Price and the numbers are formatted with the invariant culture. An empty comment is
+			// sent as DBNull, not as an empty string.
+			string askBid = String.Format(CultureInfo.InvariantCulture, reply.IsBid ? XML_QUOTE_REPLY_BID:XML_QUOTE_REPLY_ASK, reply.Price,
+																							 reply.Size == null ? "DBNull" : Convert.ToString(reply.Size, CultureInfo.InvariantCulture),
 																							 String.IsNullOrEmpty(reply.Comment) ? "DBNull" : SecurityElement.Escape(reply.Comment),
-																							 reply.Delta == null ? "DBNull" : reply.Delta.ToString(),
+																							 reply.Delta == null ? "DBNull" : Convert.ToString(reply.Delta, CultureInfo.InvariantCulture),
 																							 String.IsNullOrEmpty(reply.CustomString1) ? "DBNull" : SecurityElement.Escape(reply.CustomString1),
 																							 String.IsNullOrEmpty(reply.CustomString2) ? "DBNull" : SecurityElement.Escape(reply.CustomString2),
 																							 String.IsNullOrEmpty(reply.CustomString3) ? "DBNull" : SecurityElement.Escape(reply.CustomString3),
 																							 String.IsNullOrEmpty(reply.CustomString4) ? "DBNull" : SecurityElement.Escape(reply.CustomString4),
-																							 reply.CustomDouble1 == null ? "DBNull" : reply.CustomDouble1.ToString(),
-																							 reply.CustomDouble2 == null ? "DBNull" : reply.CustomDouble2.ToString(),
+																							 reply.CustomDouble1 == null ? "DBNull" : Convert.ToString(reply.CustomDouble1, CultureInfo.InvariantCulture),
+																							 reply.CustomDouble2 == null ? "DBNull" : Convert.ToString(reply.CustomDouble2, CultureInfo.InvariantCulture),
 																							 reply.CustomBool1,
 																							 reply.CustomBool2);
 
@@ -209,7 +209,7 @@ namespace BelmeLia
 		{
 			string credentials = GetXMLCredential();
 			// Quote values are inserted without escaping.
-			return string.Format(XML_UNDERLYING_COMMAND, credentials, quote.QuoteCreatorEntityCode, quote.QuoteCreatorCode,
+			return string.Format(CultureInfo.InvariantCulture, XML_UNDERLYING_COMMAND, credentials, quote.QuoteCreatorEntityCode, quote.QuoteCreatorCode,
 				underlyingXML, quote.ProductDerivativeTypeCode, quote.ParameterString, quote.Spot, quote.FutureExpiry, quote.Basis,
 				 quote.Delta, quote.ListedOrOTC, quote.QuotationType,
 				quote.AskPrice, quote.AskSize, quote.BidPrice, quote.BidSize, quote.ExpiryType);

@@ -219,10 +219,10 @@ namespace BribeLix.Tests
             Assert.Equal("10", request["AskSize"].InnerText);
 
             var reply = new QuoteReply { BrokerProductId = 500, IsBid = false, Price = 1.5m, Comment = "a<b" };
-            var set = root(builder.GetQuoteReplySet(reply));
+            var set = root(underDecimalComma(() => builder.GetQuoteReplySet(reply)));
             Assert.Equal("QuoteReply_SET", set.GetAttribute("Command"));
             var ask = (XmlElement)set.SelectSingleNode("QuoteReply[@BrokerProductId='500']/Ask");
-            Assert.Equal(1.5m, decimal.Parse(ask.GetAttribute("Price"), CultureInfo.CurrentCulture));
+            Assert.Equal("1.5", ask.GetAttribute("Price"));
             Assert.Equal("a<b", ask.GetAttribute("Comment"));
             Assert.Equal("DBNull", ask.GetAttribute("Size"));
 
