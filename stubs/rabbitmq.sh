@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the RabbitMQ broker (Debian's rabbitmq-server) that the stand-in central server
-# (stubs/CentralServer) and the RabbitMQ trader manager (004, GaldaRixManagerRMQ) use:
+# (stubs/CentralServer) and the RabbitMQ trader manager (QuaneVo's GaldaRixManagerRMQ) use:
 # listening only on 127.0.0.1:4331, data under /tmp. Idempotent: when the broker already runs,
 # it only makes sure the users exist. Users: one `Entity.Client` per trader account of
 # stubs/CentralServer/data.xml (its password), and the stand-in's own user from its App.config.

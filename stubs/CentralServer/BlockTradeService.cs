@@ -1,5 +1,5 @@
-// STAND-IN for the block-trade API, not the real service: written from its caller (005's
-// MainForm.6.cs and BlockTradeEurexApprovalForm). It hosts the exe's own contract
+// STAND-IN for the block-trade API, not the real service: written from its caller (BribeLix's
+// MainForm.BlockTrade.cs and BlockTradeEurexApprovalForm). It hosts the exe's own contract
 // BlockTradeAPI1_0.APIService1_0 over the accounts of data.xml. The block trades (seeded from
 // data.xml; the API has no call that creates one) belong to an account; a session signs in as an
 // account and works as one client of its entity (Work As), whose block trades it polls, approves

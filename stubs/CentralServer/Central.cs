@@ -1,5 +1,5 @@
 // STAND-IN for the central server, not the real service: written from its callers (the message
-// builders, serializers and managers of 002, 003, 004 and 006, and 005's QuoteOperations screen).
+// builders, serializers and managers of GaldaRixBroker, RalviLor, QuaneVo and BelmeLia, and BribeLix's QuoteOperations screen).
 // It keeps the accounts and reference data of data.xml, the open sessions, the quote book and the
 // traders' replies in memory, and computes every answer from that state and the request.
 using System;

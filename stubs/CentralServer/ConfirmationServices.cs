@@ -1,5 +1,5 @@
-// STAND-IN for the trade-confirmation APIs, not the real services: written from their callers (005's
-// MainForm.Trade.cs, MainForm.7.cs and APIPostTrade.FormMain). It hosts the exe's own contracts,
+// STAND-IN for the trade-confirmation APIs, not the real services: written from their callers (BribeLix's
+// MainForm.Trade.cs, MainForm.TradeGridAndQuoteEvents.cs and APIPostTrade.FormMain). It hosts the exe's own contracts,
 // TraderConfoAPI1_6.APIService1_6 for traders and BrokerConfoAPI2_0.BrokerAPIService2_0 for brokers,
 // over the accounts of data.xml. Each confirmation is between a broker and one trader: the broker
 // sees it as a Confirmation, the trader as a Trade. Seed confirmations come from data.xml; every

@@ -1,5 +1,5 @@
 // STAND-IN for the central server's RabbitMQ side, not the real service: written from the RabbitMQ
-// trader manager (004 GaldaRixManagerRMQ). It declares the exchange the traders publish to, answers
+// trader manager (QuaneVo's GaldaRixManagerRMQ). It declares the exchange the traders publish to, answers
 // each message on the sender's queue (its UserId, "Entity.Client") with the request's CorrelationId,
 // and delivers the later changes for RabbitMQ traders there without one.
 using System;

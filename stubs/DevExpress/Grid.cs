@@ -1,4 +1,4 @@
-// Stand-in for DevExpress, written from its callers in 005_BribeLix: only the types and members that
+// Stand-in for DevExpress, written from its callers in BribeLix: only the types and members that
 // code uses, built on plain System.Windows.Forms. This file: the grid (a DataGridView driven by a
 // GridView), its columns, row handles, selection, filter criteria, format rules and row menu.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress, written from its callers in 005_BribeLix: only the types and members that
+// Stand-in for DevExpress, written from its callers in BribeLix: only the types and members that
 // code uses. This file: the rich-edit and code-parser types named by XmlEnlighter, which nothing calls;
 // they compile only. The control is a plain RichTextBox; highlighting and tokenizing do nothing.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress, written from its callers in 005_BribeLix: only the types and members that
+// Stand-in for DevExpress, written from its callers in BribeLix: only the types and members that
 // code uses, built on plain System.Windows.Forms. This file: skins, look and feel, utilities, menus,
 // tool tips, flyout panels, export options and the selection event of DevExpress.Data.
 using System;
