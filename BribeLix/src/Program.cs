@@ -21,8 +21,8 @@ namespace BribeLix
             DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(SkinTELROLIX).Assembly);
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = "TELROLIX";
        
-            // This must run before any window is created. Calling it again at line 587 after skins
-            // and handlers are set up throws InvalidOperationException if a window already exists.
+            // This must run before any window is created. Calling it again below, after skins
+            // and handlers are set up, throws InvalidOperationException if a window already exists.
             Application.SetCompatibleTextRenderingDefault(false);
             DevExpress.LookAndFeel.LookAndFeelHelper.ForceDefaultLookAndFeelChanged();
             // Add the event handler for handling UI thread exceptions to the event.

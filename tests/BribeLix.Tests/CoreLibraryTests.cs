@@ -57,7 +57,7 @@ namespace BribeLix.Tests
             Assert.Same(store.Underlyings.Single(), ((LegSingleUnderlying)store.Quotes[42].Legs[0].LegUnderlyings[0]).Underlying);
             Assert.Equal("Call", store.Quotes[42].DerivativeType.Name);
 
-            // Quotes delta: a new quote, a price change, and (item 7) the poll's addressees.
+            // Quotes delta: a new quote, a price change, and the poll's addressees.
             var quotes = store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS}><Quotes>" +
                 quote("INSERT", 43, "<ProductDerivativeTypeCode>CALL</ProductDerivativeTypeCode><Legs/>") +
                 quote("UPDATE", 42, "<AskPrice>1.75</AskPrice>") + "</Quotes>" +
@@ -119,7 +119,7 @@ namespace BribeLix.Tests
             var ask = Assert.Single(store.Quotes[5].Replies);
             Assert.False(ask.IsBid);
             Assert.Equal(1.8m, ask.Price);
-            // Item 2: the reply time is read as UK time (10:05 BST is 09:05 UTC) on this platform too.
+            // The reply time is read as UK time (10:05 BST is 09:05 UTC) on this platform too.
             Assert.Equal(new DateTime(2024, 7, 1, 9, 5, 0), ask.Time.Value.ToUniversalTime());
         }
 
@@ -133,7 +133,7 @@ namespace BribeLix.Tests
                 "<TelrolixDirectAccessMessage Command='QuoteRequestToBroker'/>", requested);
             Assert.Same(requested, store.Quotes[77]);
 
-            // Item 6: each later UPDATE of the requested quote is applied and kept as a message.
+            // Each later UPDATE of the requested quote is applied and kept as a message.
             store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS} ResponseId='1'>" + quote("UPDATE", 77, "<BrokerProductId>770</BrokerProductId>") + "</TelrolixDirectAccessResponse>", null);
             store.UpdateDatasFromPollResponse($"<TelrolixDirectAccessResponse {NS} ResponseId='2'>" + quote("UPDATE", 77, "<AskPrice>2.5</AskPrice>") + "</TelrolixDirectAccessResponse>", null);
             Assert.Equal(770, requested.BrokerProductId);
@@ -172,7 +172,7 @@ namespace BribeLix.Tests
         [Fact]
         public void ErrorMessage_OfARejectedReply_IsTheServerText()
         {
-            // Item 5: the text of a bare Error answer reaches the log.
+            // The text of a bare Error answer reaches the log.
             Assert.False(TelrolixSerializer.isXMLSentValidated("<Error>Quote is closed</Error>"));
             Assert.Equal("Quote is closed", TelrolixSerializer.getErrorMessage("<Error>Quote is closed</Error>"));
         }
