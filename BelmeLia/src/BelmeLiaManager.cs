@@ -17,7 +17,7 @@ namespace BelmeLia
 	/// </summary>
 	public class BelmeLiaManager : GaldaRixManager
 	{
-		private readonly string listenserverUrl;
+		private readonly string listenServerUrl;
 		private ListenServerSoapClient listenServerWS;
 		#region Init
 		public static string TRADER_DAC_VERSION = "GaldaRixV2.1";
@@ -62,7 +62,7 @@ namespace BelmeLia
 			telrolixXmlMessageBuilder = new TelrolixTraderXmlMessageBuilder(Credentials, GALDARIX_VERSION, false);
 			// Must be set before initWebServices, which reads it to decide whether to create the
 			// listen server client.
-			this.listenserverUrl = server.ListenServer;
+			this.listenServerUrl = server.ListenServer;
 			this.initWebServices(proxyConfig);
 		}
 		#endregion Init
@@ -80,13 +80,13 @@ namespace BelmeLia
 
 			this.traceXml(pollRequest, "Sent");
 			// Fails on a null client when the server gave no listen server address.
-			string resp2 = listenServerWS.PollDirectAccess(pollRequest);
+			string pollResponse = listenServerWS.PollDirectAccess(pollRequest);
 			this.continuePolling();
 
-			this.traceXml(resp2, "Received");
+			this.traceXml(pollResponse, "Received");
 
 			// The reply is applied on this thread rather than dispatched elsewhere.
-			this.applyResponseOnCallingThread(resp2);
+			this.applyResponseOnCallingThread(pollResponse);
 		}
 		#endregion
 		#region Info
@@ -143,12 +143,12 @@ namespace BelmeLia
 		{
 			base.initWebServices(proxyConfig);
 
-			if (listenserverUrl != null) {
+			if (listenServerUrl != null) {
 				this.listenServerWS = new ListenServerSoapClient();
 
 				// For an https address, a BasicHttpBinding is switched to transport security;
 				// other bindings are left as they are.
-				if(this.listenserverUrl.ToLower().StartsWith("https://"))
+				if(this.listenServerUrl.ToLower().StartsWith("https://"))
 				{
 					BasicHttpBinding httpsBinding = listenServerWS.Endpoint.Binding as BasicHttpBinding;
 					if (httpsBinding != null)
@@ -157,7 +157,7 @@ namespace BelmeLia
 					}
 				}
 
-				this.listenServerWS.Endpoint.Address = new EndpointAddress(listenserverUrl);
+				this.listenServerWS.Endpoint.Address = new EndpointAddress(listenServerUrl);
 
 				if (proxyConfig != null) {
 					this.setProxy<ListenServerSoap>(listenServerWS, proxyConfig);

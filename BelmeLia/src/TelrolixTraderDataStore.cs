@@ -235,7 +235,7 @@ namespace BelmeLia
                 // Starts from the replies the base pass marked as deleted, keyed by GetKey(); a
                 // SET for the same key takes a reply back out, a DROP adds it, and the list is
                 // rebuilt from what remains at the end.
-                Dictionary<string, QuoteReply> nonRejectedReplies = deletedReplies.ToDictionary(r => r.GetKey(), r => r);
+                Dictionary<string, QuoteReply> deletedRepliesByKey = deletedReplies.ToDictionary(r => r.GetKey(), r => r);
 
                 // getQuotes returns one entry per matching quote for each non-null side, so a
                 // command carrying both sides visits a quote twice; SET and DROP give the same end
@@ -274,9 +274,9 @@ namespace BelmeLia
                                 qr.CustomString4 = item.InsertedQuoteReplyAsk.CustomString4;
                             }
                             
-                            // Remove the quote reply from non rejeceted replies.
-                            if (nonRejectedReplies.ContainsKey(key))
-                                nonRejectedReplies.Remove(key);
+                            // Remove the quote reply from the deleted replies.
+                            if (deletedRepliesByKey.ContainsKey(key))
+                                deletedRepliesByKey.Remove(key);
 
                             break;
                         case "DROP":
@@ -286,7 +286,7 @@ namespace BelmeLia
                                 quote.Replies.Remove(key);
                                 // Indexer assignment rather than Add, so a key already marked as
                                 // deleted does not throw.
-                                nonRejectedReplies[key] = qr;
+                                deletedRepliesByKey[key] = qr;
                             }
                             break;
                     }
@@ -320,9 +320,9 @@ namespace BelmeLia
                                 qr.CustomString4 = item.InsertedQuoteReplyBid.CustomString4;
                             }
 
-                            // Remove the quote reply from non rejeceted replies.
-                            if (nonRejectedReplies.ContainsKey(key))
-                                nonRejectedReplies.Remove(key);
+                            // Remove the quote reply from the deleted replies.
+                            if (deletedRepliesByKey.ContainsKey(key))
+                                deletedRepliesByKey.Remove(key);
 
                             break;
                         case "DROP":
@@ -330,7 +330,7 @@ namespace BelmeLia
                             {
                                 QuoteReply qr = quote.Replies[key];
                                 quote.Replies.Remove(key);
-                                nonRejectedReplies[key] = qr;
+                                deletedRepliesByKey[key] = qr;
                             }
                             break;
                     }
@@ -339,7 +339,7 @@ namespace BelmeLia
                 // Cleared and refilled rather than reassigned, because the caller holds this same
                 // list and passes it on to notifyChangesFromUpdate.
                 deletedReplies.Clear();
-                deletedReplies.AddRange(nonRejectedReplies.Values);
+                deletedReplies.AddRange(deletedRepliesByKey.Values);
             }
             catch (Exception ex)
             {

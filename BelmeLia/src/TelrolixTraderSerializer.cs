@@ -206,10 +206,10 @@ namespace BelmeLia
 			QuoteReply returned = new QuoteReply();
 			//Parsea los strings. 
 			string delta = getAttributeValue(replyNode, XMLStrings.STR_DELTA);
-			string resume1 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING1);
-			string resume2 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING2);
-			string resume3 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING3);
-			string resume4 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING4);
+			string customString1 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING1);
+			string customString2 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING2);
+			string customString3 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING3);
+			string customString4 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMSTRING4);
 			string customBool1 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMBOOL1);
 			string customBool2 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMBOOL2);
 			string customDouble1 = getAttributeValue(replyNode, XMLStrings.STR_CUSTOMDOUBLE1);
@@ -228,10 +228,10 @@ namespace BelmeLia
 
 			//Nuevos campos
 			returned.Delta = ParseFloat(delta,false);
-			returned.CustomString1 = resume1;
-			returned.CustomString2 = resume2;
-			returned.CustomString3 = resume3;
-			returned.CustomString4 = resume4;
+			returned.CustomString1 = customString1;
+			returned.CustomString2 = customString2;
+			returned.CustomString3 = customString3;
+			returned.CustomString4 = customString4;
 			// A custom bool that is missing or unparsable becomes false.
 			if (ParseBool(customBool1).HasValue)
 				returned.CustomBool1 = ParseBool(customBool1).Value;

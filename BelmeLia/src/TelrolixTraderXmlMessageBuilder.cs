@@ -62,7 +62,7 @@ namespace BelmeLia
 				"\t\t\t\t{1}\r\n" +
 				"\t\t\t</UnderlyingItem>";
 
-		const string XML_UNDERLYING_CONSTISTUENT =
+		const string XML_UNDERLYING_CONSTITUENT =
 				"\r\n" +
 				"\t\t\t\t<Constituent Index='{0}' FinancialMarketCode='{1}' UnderlyingTypeCode='{2}' Code='{3}' />\r\n" +
 				"\t\t\t";
@@ -196,7 +196,7 @@ namespace BelmeLia
 				foreach (var em in underlying)
 				{
 					globalIndex++;
-					internalUnderlying += string.Format(XML_UNDERLYING_CONSTISTUENT, globalIndex, em.FinancialMarketCode, em.UnderlyingTypeCode, em.Code);
+					internalUnderlying += string.Format(XML_UNDERLYING_CONSTITUENT, globalIndex, em.FinancialMarketCode, em.UnderlyingTypeCode, em.Code);
 				}
 				multiUnderlying += string.Format(XML_UNDERLYING_ITEM, index, internalUnderlying);
 			}

@@ -27,11 +27,11 @@ namespace BribeLix
                 xsltb.Load(reader);
                 xsltb.Transform(xreader, null, writer);
 
-                string finalxThingee = writer.ToString();
+                string html = writer.ToString();
 
                 // Setting DocumentText replaces the whole page, so each call shows only the latest
                 // message.
-                browser.DocumentText = finalxThingee;
+                browser.DocumentText = html;
 
             }
         }

@@ -35,7 +35,7 @@ namespace GaldaRixBroker
             var childrenNodes = new XmlChildrenNodeCache(documentElement);
             this.addQuoteCommands(childrenNodes, pollResponse.QuoteCommands);
             this.addQuoteReplyCommandsBroker(childrenNodes, pollResponse.QuoteReplyCommandsBroker);
-            this.addAddresseess(childrenNodes, pollResponse.Addressees);
+            this.addAddressees(childrenNodes, pollResponse.Addressees);
             // These recovery times are stored as text and sent back unchanged on the next poll; a
             // missing element leaves them as whatever GetInnerText returns.
             pollResponse.TimeOfLastRecoveredQuotes = childrenNodes.GetInnerText("TimeOfLastRecoveredQuotes");
@@ -47,7 +47,7 @@ namespace GaldaRixBroker
         /// A missing Addressees element adds nothing; any child not named Addressee throws in
         /// parseAddressee.
         /// </summary>
-        private void addAddresseess(XmlChildrenNodeCache childrenNodes, List<Addressee> returned)
+        private void addAddressees(XmlChildrenNodeCache childrenNodes, List<Addressee> returned)
         {
             var addressees = childrenNodes.GetNode("Addressees");
             if (addressees != null)
@@ -205,7 +205,7 @@ namespace GaldaRixBroker
             // The base builds the object through buildLoginResponse, so this cast holds as long as
             // that override returns a BrokerLoginResponse.
             var returned = (BrokerLoginResponse)base.parseTelrolixDirectAccessResponse(childrenNodes);
-            this.addAddresseess(childrenNodes, returned.Addressees);
+            this.addAddressees(childrenNodes, returned.Addressees);
             return returned;
         }
 

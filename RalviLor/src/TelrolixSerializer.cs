@@ -61,9 +61,9 @@ namespace RalviLor
                 // in the UK zone ("GMT Standard Time" on Windows, "Europe/London" elsewhere, with summer time), converted to UTC
                 // and then to this machine's local zone. For example "2024-07-01 10:00:00.000" is
                 // 09:00 UTC and shows as 11:00 on a machine set to Central European summer time.
-                DateTime utc = DateTime.ParseExact(dateTimeString, DateTimeFormat, CultureInfo.InvariantCulture);
-                var fromUTC = TimeZoneInfo.ConvertTimeToUtc(utc, target);
-                return TimeZoneInfo.ConvertTimeFromUtc(fromUTC, local);
+                DateTime ukTime = DateTime.ParseExact(dateTimeString, DateTimeFormat, CultureInfo.InvariantCulture);
+                var utcTime = TimeZoneInfo.ConvertTimeToUtc(ukTime, target);
+                return TimeZoneInfo.ConvertTimeFromUtc(utcTime, local);
             }
 
             catch (Exception ee)

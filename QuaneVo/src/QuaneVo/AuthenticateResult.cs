@@ -70,21 +70,21 @@ namespace QuaneVo
                 if (sError != "")
                     this.Error = new ApplicationException(sError);
                 this.EntityTypeCode = xmlDocument.DocumentElement.GetAttribute("EntityTypeCode");
-                string boolString1 = xmlDocument.DocumentElement.GetAttribute("SwitchServer");
-                if (!string.IsNullOrEmpty(boolString1))
-                    this.SwitchServer = parseBool(boolString1);
+                string switchServerText = xmlDocument.DocumentElement.GetAttribute("SwitchServer");
+                if (!string.IsNullOrEmpty(switchServerText))
+                    this.SwitchServer = parseBool(switchServerText);
                 // SwitchServer replaces any Error set from the Error attribute above.
                 if (this.SwitchServer)
                     this.Error = new ApplicationException("Your are not allowed to connect to this server.");
-                string boolString2 = xmlDocument.DocumentElement.GetAttribute("IsAlreadyLogged");
-                if (!string.IsNullOrEmpty(boolString2))
-                    this.IsAlreadyLogged = parseBool(boolString2);
-                string boolString3 = xmlDocument.DocumentElement.GetAttribute("ForceLoginZero");
-                if (!string.IsNullOrEmpty(boolString3))
-                    this.ForceLoginZero = parseBool(boolString3);
-                string dateString1 = xmlDocument.DocumentElement.GetAttribute("ServerDate");
-                if (!string.IsNullOrEmpty(dateString1))
-                    this.ServerDate = new DateTime?(parseDateTime(dateString1));
+                string isAlreadyLoggedText = xmlDocument.DocumentElement.GetAttribute("IsAlreadyLogged");
+                if (!string.IsNullOrEmpty(isAlreadyLoggedText))
+                    this.IsAlreadyLogged = parseBool(isAlreadyLoggedText);
+                string forceLoginZeroText = xmlDocument.DocumentElement.GetAttribute("ForceLoginZero");
+                if (!string.IsNullOrEmpty(forceLoginZeroText))
+                    this.ForceLoginZero = parseBool(forceLoginZeroText);
+                string serverDateText = xmlDocument.DocumentElement.GetAttribute("ServerDate");
+                if (!string.IsNullOrEmpty(serverDateText))
+                    this.ServerDate = new DateTime?(parseDateTime(serverDateText));
                 string versionString = xmlDocument.DocumentElement.GetAttribute("ServerVersion");
                 if (!string.IsNullOrEmpty(versionString))
                     this.ServerVersion = new Version(versionString);

@@ -127,7 +127,7 @@ namespace RalviLor.TelrolixObjects
         /// </summary>
         public void UpdateTime(string xmlString)
         {
-            DateTime? time = extracTimeFromReplyResponse(xmlString);
+            DateTime? time = extractTimeFromReplyResponse(xmlString);
             if (time.HasValue)
                 this.Time = time;
         }
@@ -140,7 +140,7 @@ namespace RalviLor.TelrolixObjects
                 + QuoteId.ToString() + " " + (IsBid ? "Bid" : "Ask");
         }
 
-        private DateTime? extracTimeFromReplyResponse(string response)
+        private DateTime? extractTimeFromReplyResponse(string response)
         {
             XmlDocument xDoc = new XmlDocument();
             // Clearing the resolver stops the loader from fetching external resources named in the
