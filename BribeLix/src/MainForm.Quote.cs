@@ -275,13 +275,13 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.Underlying uO = (RalviLor.TelrolixObjects.Underlying)oselected;
+                        RalviLor.TelrolixObjects.Underlying underlying = (RalviLor.TelrolixObjects.Underlying)oselected;
 
                         
                         //show the xml
                         if ((bool)previewXMLEditItem.EditValue)
                         {
-                            BribeLix.TelrolixWinformExtension.WriteXML(this.underlyingWebBrowser, uO.XmlString);
+                            BribeLix.TelrolixWinformExtension.WriteXML(this.underlyingWebBrowser, underlying.XmlString);
                         }
                     }
 
@@ -311,12 +311,12 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.Addressee deriv = (RalviLor.TelrolixObjects.Addressee)oselected;
+                        RalviLor.TelrolixObjects.Addressee addressee = (RalviLor.TelrolixObjects.Addressee)oselected;
 
                         //now create the xml version, and populate the webbrownser object
                         if ((bool)previewXMLEditItem.EditValue)
                         {
-                            BribeLix.TelrolixWinformExtension.WriteXML(this.addresseeWebBrowser, deriv.XmlString);
+                            BribeLix.TelrolixWinformExtension.WriteXML(this.addresseeWebBrowser, addressee.XmlString);
                         }
                     }
 
@@ -353,12 +353,12 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.UnderlyingFuture deriv = (RalviLor.TelrolixObjects.UnderlyingFuture)oselected;
+                        RalviLor.TelrolixObjects.UnderlyingFuture indexFuture = (RalviLor.TelrolixObjects.UnderlyingFuture)oselected;
 
                         //now create the xml version, and populate the webbrownser object
                         if ((bool)previewXMLEditItem.EditValue)
                         {
-                            BribeLix.TelrolixWinformExtension.WriteXML(this.indexFutureWebBrowser, deriv.XmlString);
+                            BribeLix.TelrolixWinformExtension.WriteXML(this.indexFutureWebBrowser, indexFuture.XmlString);
                         }
                     }
 
@@ -421,10 +421,10 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.Underlying uO = (RalviLor.TelrolixObjects.Underlying)oselected;
+                        RalviLor.TelrolixObjects.Underlying underlying = (RalviLor.TelrolixObjects.Underlying)oselected;
 
                         // Copies the XmlString of the selected underlying.
-                        Clipboard.SetText(uO.XmlString);
+                        Clipboard.SetText(underlying.XmlString);
                     }
 
                 }
@@ -452,10 +452,10 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.Addressee deriv = (RalviLor.TelrolixObjects.Addressee)oselected;
+                        RalviLor.TelrolixObjects.Addressee addressee = (RalviLor.TelrolixObjects.Addressee)oselected;
 
                         // Copies the XmlString of the selected addressee.
-                        Clipboard.SetText(deriv.XmlString);
+                        Clipboard.SetText(addressee.XmlString);
                     }
 
                 }
@@ -482,10 +482,10 @@ namespace BribeLix
                     }
                     else
                     {
-                        RalviLor.TelrolixObjects.UnderlyingFuture deriv = (RalviLor.TelrolixObjects.UnderlyingFuture)oselected;
+                        RalviLor.TelrolixObjects.UnderlyingFuture indexFuture = (RalviLor.TelrolixObjects.UnderlyingFuture)oselected;
 
                         // Copies the XmlString of the selected index future.
-                        Clipboard.SetText(deriv.XmlString);
+                        Clipboard.SetText(indexFuture.XmlString);
                     }
 
                 }

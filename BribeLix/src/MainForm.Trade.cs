@@ -88,10 +88,10 @@ namespace BribeLix
                 List<string> serverList = (from s in ServerConfig.GetConfig().Servers.ToList() where isAdminModeEnabled || s.IsPublic select s.Name).ToList();
                 // The previous selection index is reapplied after refilling. Index 0 is used when
                 // nothing was selected.
-                int commboIndex = tradeServerComboBox.SelectedIndex == -1 ? 0 : tradeServerComboBox.SelectedIndex;
+                int selectedIndex = tradeServerComboBox.SelectedIndex == -1 ? 0 : tradeServerComboBox.SelectedIndex;
                 tradeServerComboBox.Properties.Items.Clear();
                 tradeServerComboBox.Properties.Items.AddRange(serverList);
-                tradeServerComboBox.SelectedIndex = commboIndex;
+                tradeServerComboBox.SelectedIndex = selectedIndex;
             }
             catch (Exception ex)
             {

@@ -17,15 +17,15 @@ namespace BribeLix
         {
             if (!string.IsNullOrEmpty(xmlString) && browser != null)
             {
-                XmlReader reader = XmlReader.Create(new StringReader(BribeLix.Properties.Resources.defaultss));
-                XmlReader xreader = XmlReader.Create(new StringReader(xmlString));
-                XslCompiledTransform xsltb = new XslCompiledTransform();
+                XmlReader stylesheetReader = XmlReader.Create(new StringReader(BribeLix.Properties.Resources.defaultss));
+                XmlReader xmlReader = XmlReader.Create(new StringReader(xmlString));
+                XslCompiledTransform xslt = new XslCompiledTransform();
                 StringWriter writer = new StringWriter();
 
                 // The stylesheet must load before the transform. Malformed input makes either step
                 // throw before the page is touched.
-                xsltb.Load(reader);
-                xsltb.Transform(xreader, null, writer);
+                xslt.Load(stylesheetReader);
+                xslt.Transform(xmlReader, null, writer);
 
                 string html = writer.ToString();
 
