@@ -264,7 +264,7 @@ namespace BelmeLia
 			TelrolixSerializer.CheckError(document);
 
 			//Obtiene el plain response
-			XmlNode plainResponse = document.GetElementsByTagName("TelrolixDirectAccessResponse")[0];
+			XmlNode plainResponse = document.GetElementsByTagName(XMLStrings.STR_TELROLIX_DIRECT_ACCESS_RESPONSE)[0];
 
 			//Con el plain response saca los quote commands
 			addQuoteTraderRequestCommands(plainResponse, quoteRequested);

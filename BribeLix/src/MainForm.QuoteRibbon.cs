@@ -55,59 +55,59 @@ namespace BribeLix
 
                     // A new menu is built on every right click, so it only ever holds the entries
                     // that match the current hit.
-                    ContextMenu m = new ContextMenu();
-                    GridHitInfo info = null;
+                    ContextMenu menu = new ContextMenu();
+                    GridHitInfo hitInfo = null;
                     if (isBid)
-                        info = quoteReplyBidGridView.CalcHitInfo(e.X, e.Y);
+                        hitInfo = quoteReplyBidGridView.CalcHitInfo(e.X, e.Y);
                     else
-                        info = quoteReplyAskGridView.CalcHitInfo(e.X, e.Y); ;
+                        hitInfo = quoteReplyAskGridView.CalcHitInfo(e.X, e.Y); ;
 
                      // Clicking on a reply row offers delete and edit for that row; clicking
                      // elsewhere offers insert, but only while a quote is selected in the quote
                      // grid.
-                     if (info.InRow)
+                     if (hitInfo.InRow)
                     {
-                        MenuItem item1 = new MenuItem("Delete reply");
+                        MenuItem deleteItem = new MenuItem("Delete reply");
 
-                        m.MenuItems.Add(item1);
+                        menu.MenuItems.Add(deleteItem);
 
                         // The delete item is added first and wired below, so it always sits above
                         // the edit item whatever the side.
                         if (isBid)
                         {
 
-                            MenuItem item2 = new MenuItem("Edit bid");
-                            m.MenuItems.Add(item2);
-                            item2.Click += new EventHandler(editBidQuoteReply_Click);
-                            item1.Click += new EventHandler(deleteQuoteReplyBid_Click);
+                            MenuItem editItem = new MenuItem("Edit bid");
+                            menu.MenuItems.Add(editItem);
+                            editItem.Click += new EventHandler(editBidQuoteReply_Click);
+                            deleteItem.Click += new EventHandler(deleteQuoteReplyBid_Click);
 
                         }
                         else
                         {
-                            MenuItem item2 = new MenuItem("Edit ask");
-                            m.MenuItems.Add(item2);
-                            item2.Click += new EventHandler(editAskQuoteReply_Click);
-                            item1.Click += new EventHandler(deleteQuoteReplyAsk_Click);
+                            MenuItem editItem = new MenuItem("Edit ask");
+                            menu.MenuItems.Add(editItem);
+                            editItem.Click += new EventHandler(editAskQuoteReply_Click);
+                            deleteItem.Click += new EventHandler(deleteQuoteReplyAsk_Click);
                         }
 
                      }
                     else if (quoteGridView.GetSelectedRows().Length != 0)
                     {
-                        MenuItem item0 = null;
+                        MenuItem insertItem = null;
                         if (isBid)
-                            item0 = new MenuItem("Insert reply bid");
+                            insertItem = new MenuItem("Insert reply bid");
                         else
-                            item0 = new MenuItem("Insert reply ask");
+                            insertItem = new MenuItem("Insert reply ask");
 
-                        item0.Click += new EventHandler(insertQuoteReply_Click);
-                        m.MenuItems.Add(item0);
+                        insertItem.Click += new EventHandler(insertQuoteReply_Click);
+                        menu.MenuItems.Add(insertItem);
                     }
                     // When neither branch added an item, the empty menu is still shown at the
                     // click point.
                     if (isBid)
-                        m.Show(quoteReplyBidGridControl, new Point(e.X, e.Y));
+                        menu.Show(quoteReplyBidGridControl, new Point(e.X, e.Y));
                     else
-                        m.Show(quoteReplyAskGridControl, new Point(e.X, e.Y));
+                        menu.Show(quoteReplyAskGridControl, new Point(e.X, e.Y));
                 }
             }
             catch (Exception ex)
@@ -508,7 +508,7 @@ namespace BribeLix
 
             string caption = logged ? "Sign Out" : "Sign In";
             string tip = logged ? "Sign out to TELROLIX server." : "Sign in to TELROLIX server.";
-            Image image = logged ? (Image)Resources.assignto_32x32 : (Image)Resources.customer_32x32;
+            Image image = logged ? Resources.assignto_32x32 : Resources.customer_32x32;
             quoteSignButtonItem.Caption     = caption;
             quoteSignButtonItem.SuperTip    = getSuperTip(caption, tip);
             quoteSignButtonItem.LargeGlyph  = image;

@@ -185,7 +185,7 @@ namespace GaldaRixBroker {
         private void applyQuoteReplyDeltaCommandBroker(QuoteReplyCommandBroker item, List<QuoteReply> deletedReplies) {
             // getQuote returns null for a command with no reply or an unknown quote id, and such
             // a command is skipped.
-            var quote = getQuote(item) as Quote;
+            var quote = getQuote(item);
             if (quote == null) {
                 logger.Warn("Reply command for an unknown quote or without a reply. Quote: " + item.QuoteId);
                 return;

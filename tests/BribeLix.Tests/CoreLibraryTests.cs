@@ -229,7 +229,7 @@ namespace BribeLix.Tests
             reply.Price = null;
             var drop = root(builder.GetQuoteReplyDrop(reply));
             Assert.Equal("QuoteReply_DROP", drop.GetAttribute("Command"));
-            Assert.Equal("ONLYASK", ((XmlElement)drop["QuoteReply"]).GetAttribute("ReplyToDrop"));
+            Assert.Equal("ONLYASK", drop["QuoteReply"].GetAttribute("ReplyToDrop"));
 
             // Over RabbitMQ the message carries only the client version; the user comes from the connection.
             var rmqLogin = root(new TelrolixTraderXmlMessageBuilder(credentials(), "GaldaRixV2.2", true).GetLoginRequest());

@@ -182,7 +182,7 @@ namespace QuaneVo
             var responsePair = (KeyValuePair<string, string>)response;
             var correlationId = responsePair.Key;
             var xmlResponse = responsePair.Value;
-            var errorMessage = checkResponse(xmlResponse.ToString(), false);
+            var errorMessage = checkResponse(xmlResponse, false);
             if (!String.IsNullOrEmpty(errorMessage))
             {
                 onError(new ErrorEventArgs(errorMessage));
@@ -194,8 +194,8 @@ namespace QuaneVo
                 reply.Acknowledged = false;
                 reply.UpdateTime(xmlResponse);
                 reply.UpdateTime(xmlResponse);
-                onMessageReceived(new MessageEventArgs(xmlResponse.ToString(), false));
-                DataStore.UpdateDatasFromPollResponse(xmlResponse.ToString(), null);
+                onMessageReceived(new MessageEventArgs(xmlResponse, false));
+                DataStore.UpdateDatasFromPollResponse(xmlResponse, null);
             }
         }
 
@@ -204,7 +204,7 @@ namespace QuaneVo
             var responsePair = (KeyValuePair<string, string>)response;
             var correlationId = responsePair.Key;
             var xmlResponse = responsePair.Value;
-            var errorMessage = checkResponse(xmlResponse.ToString(), false);
+            var errorMessage = checkResponse(xmlResponse, false);
             if (!String.IsNullOrEmpty(errorMessage))
             {
                 onError(new ErrorEventArgs(errorMessage));
@@ -214,8 +214,8 @@ namespace QuaneVo
                 var reply = RmqMessageManager.GetReplyRequested(correlationId);
                 reply.Acknowledged = false;
                 reply.UpdateTime(xmlResponse);
-                DataStore.UpdateDatasFromPollResponse(xmlResponse.ToString(), null);
-                onMessageReceived(new MessageEventArgs(xmlResponse.ToString(), false));
+                DataStore.UpdateDatasFromPollResponse(xmlResponse, null);
+                onMessageReceived(new MessageEventArgs(xmlResponse, false));
             }
         }
 
@@ -224,7 +224,7 @@ namespace QuaneVo
             var responsePair = (KeyValuePair<string, string>)response;
             var correlationId = responsePair.Key;
             var xmlResponse = responsePair.Value;
-            var errorMessage = checkResponse(xmlResponse.ToString(), false);
+            var errorMessage = checkResponse(xmlResponse, false);
             if (!String.IsNullOrEmpty(errorMessage))
             {
                 onError(new ErrorEventArgs(errorMessage));
@@ -234,8 +234,8 @@ namespace QuaneVo
                 var reply = RmqMessageManager.GetReplyRequested(correlationId);
                 reply.Acknowledged = false;
                 reply.UpdateTime(xmlResponse);
-                DataStore.UpdateDatasFromPollResponse(xmlResponse.ToString(), null);
-                onMessageReceived(new MessageEventArgs(xmlResponse.ToString(), false));
+                DataStore.UpdateDatasFromPollResponse(xmlResponse, null);
+                onMessageReceived(new MessageEventArgs(xmlResponse, false));
             }
         }
 
