@@ -93,14 +93,14 @@ namespace BelmeLia
 		public virtual string Reply(QuoteReply reply)
 		{
 			logger.Debug("Sending quote reply");
-			string error = this.sendReply(reply);
-			if (TelrolixSerializer.isXMLSentValidated(error))
+			string response = this.sendReply(reply);
+			if (TelrolixSerializer.isXMLSentValidated(response))
 			{
-				this.applyResponseOnCallingThread(error);
+				this.applyResponseOnCallingThread(response);
 			}
-			else if (!TelrolixSerializer.isXMLSentValidated(error))
+			else if (!TelrolixSerializer.isXMLSentValidated(response))
 			{
-				logger.Error(TelrolixSerializer.getErrorMessage(error));
+				logger.Error(TelrolixSerializer.getErrorMessage(response));
 			}
 			// Always returns null; failures are only logged, never returned to the caller.
 			return (null);
@@ -111,16 +111,16 @@ namespace BelmeLia
 		protected virtual string sendReply(QuoteReply reply)
 		{
 			string resp = "";
-			string stream = "";
+			string request = "";
 
 			// A reply with a price sets the quote, and a reply without one drops it.
 			if (reply.Price.HasValue)
-				stream = traderXmlMessageBuilder.GetQuoteReplySet(reply);
+				request = traderXmlMessageBuilder.GetQuoteReplySet(reply);
 			else
-				stream = traderXmlMessageBuilder.GetQuoteReplyDrop(reply);
+				request = traderXmlMessageBuilder.GetQuoteReplyDrop(reply);
 
-			traceXml(stream, "Sent");
-			resp = mainServerWS.UpdateDirectAccess(stream);
+			traceXml(request, "Sent");
+			resp = mainServerWS.UpdateDirectAccess(request);
 			traceXml(resp, "Received");
 
 			// The reply takes its update time from the server response.
@@ -169,10 +169,9 @@ namespace BelmeLia
 		public virtual string Request(BelmeLia.TelrolixObjects.TraderQuote quote)
 		{
 			logger.Info("Request as "+this.Credentials.EntityCode+"/"+this.Credentials.ClientCode);
-			string stream = "";
-			stream = ((TelrolixTraderXmlMessageBuilder)this.telrolixXmlMessageBuilder).GetTraderRequestUnderlying(quote);
-			traceXml(stream, "Sent");
-			string result = mainServerWS.UpdateDirectAccess(stream);
+			string request = traderXmlMessageBuilder.GetTraderRequestUnderlying(quote);
+			traceXml(request, "Sent");
+			string result = mainServerWS.UpdateDirectAccess(request);
 			traceXml(result, "Received");
 
 			// inspect result
@@ -188,7 +187,7 @@ namespace BelmeLia
 			}
 
 			// Only a request without an error updates the stored quote.
-			TraderDataStore.UpdateQuote(result, stream, quote);
+			TraderDataStore.UpdateQuote(result, request, quote);
 
 			return null;
 		}

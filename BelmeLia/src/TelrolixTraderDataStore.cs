@@ -95,20 +95,20 @@ namespace BelmeLia
         /// </summary>
         protected override void applyUpdateData(PollResponse response, out List<Quote> deletedQuotes, out List<QuoteReply> deletedReplies)
         {
-            TraderPollResponse tresp = (TraderPollResponse)response;
+            TraderPollResponse traderResponse = (TraderPollResponse)response;
 
             // Add derivative types.
-            foreach (DerivativeType derivativeType in tresp.DerivativeTypes)
+            foreach (DerivativeType derivativeType in traderResponse.DerivativeTypes)
                 this.DerivativeTypes.Add(derivativeType.Code, derivativeType);
 
 
             // Add underlyings.
-            foreach (Underlying underlying in tresp.Underlyings)
+            foreach (Underlying underlying in traderResponse.Underlyings)
                 this.Underlyings.Add(underlying.GetKey(), underlying);
 
             // Add underlying indexes.
-            foreach (UnderlyingFuture index in tresp.IndexFutures)
-                this.IndexFutures.Add(index.GetKey(), index);
+            foreach (UnderlyingFuture indexFuture in traderResponse.IndexFutures)
+                this.IndexFutures.Add(indexFuture.GetKey(), indexFuture);
 
             base.applyUpdateData(response, out deletedQuotes, out deletedReplies);
 
@@ -117,15 +117,15 @@ namespace BelmeLia
                 applyQuoteCommand(command, deletedQuotes);
 
             // Apply quoteReply.
-            foreach (QuoteReplyCommandTrader command in tresp.QuoteReplyCommands)
+            foreach (QuoteReplyCommandTrader command in traderResponse.QuoteReplyCommands)
                 applyQuoteReplyCommandTrader(command, deletedReplies);
         }
 
         /// <summary>
         /// Applies one INSERT, UPDATE or DISABLE to Quotes and records disabled quotes in
-        /// deletedQuote; an exception is logged and does not stop the commands that follow.
+        /// deletedQuotes; an exception is logged and does not stop the commands that follow.
         /// </summary>
-        private void applyQuoteCommand(QuoteCommand item, List<Quote> deletedQuote)
+        private void applyQuoteCommand(QuoteCommand item, List<Quote> deletedQuotes)
         {
             try
             {
@@ -142,8 +142,8 @@ namespace BelmeLia
                         this.Quotes.Add(item.QuoteId.Value, (TraderQuote)item.InsertedQuote);
                         // A quote disabled earlier in the same poll and then re-inserted should
                         // not be reported as deleted.
-                        if (deletedQuote.Contains(item.InsertedQuote))
-                            deletedQuote.Remove(item.InsertedQuote);
+                        if (deletedQuotes.Contains(item.InsertedQuote))
+                            deletedQuotes.Remove(item.InsertedQuote);
                         break;
                     // Update
                     case "UPDATE":
@@ -166,13 +166,13 @@ namespace BelmeLia
                             break;
 
                         // Get the quote
-                        TraderQuote dquote = this.Quotes[item.QuoteId.Value];
+                        TraderQuote removedQuote = this.Quotes[item.QuoteId.Value];
 
                         // Remove quote
                         this.Quotes.Remove(item.QuoteId.Value);
                         // The removed instance is kept so that notifyChangesFromUpdate can report
                         // it after it has left Quotes.
-                        deletedQuote.Add(dquote);
+                        deletedQuotes.Add(removedQuote);
 
                         break;
                     // Unknow command.
@@ -191,19 +191,19 @@ namespace BelmeLia
 
         protected override void notifyChangesFromUpdate(PollResponse response,List<Quote> deletedQuotes,List<QuoteReply> deletedReplies)
         {
-            TraderPollResponse tResponse = (TraderPollResponse)response;
+            TraderPollResponse traderResponse = (TraderPollResponse)response;
 
             // Notify derivative type changes.
-            if (tResponse.DerivativeTypes.Count > 0)
-                onDerivativeTypeListModified(new DerivativeTypesEventArgs(tResponse.DerivativeTypes.Select(dt => this.DerivativeTypes[dt.Code]), null, null));
+            if (traderResponse.DerivativeTypes.Count > 0)
+                onDerivativeTypeListModified(new DerivativeTypesEventArgs(traderResponse.DerivativeTypes.Select(dt => this.DerivativeTypes[dt.Code]), null, null));
 
             // Notify underlying changes.
-            if (tResponse.Underlyings.Count > 0)
-                onUnderlyingListModified(new UnderlyingsEventArgs(tResponse.Underlyings.Where(ul => !ul.IsObsolete).Select(ul => this.Underlyings[ul.GetKey()]), tResponse.Underlyings.Where(ul => ul.IsObsolete).Select(ul => this.Underlyings[ul.GetKey()])));
+            if (traderResponse.Underlyings.Count > 0)
+                onUnderlyingListModified(new UnderlyingsEventArgs(traderResponse.Underlyings.Where(ul => !ul.IsObsolete).Select(ul => this.Underlyings[ul.GetKey()]), traderResponse.Underlyings.Where(ul => ul.IsObsolete).Select(ul => this.Underlyings[ul.GetKey()])));
 
             // Notify index future changes.
-            if(tResponse.IndexFutures.Count > 0)
-                onIndexFutureListModified(new IndexFuturesEventArgs(tResponse.IndexFutures.Select(idx => this.IndexFutures[idx.GetKey()]), null));
+            if(traderResponse.IndexFutures.Count > 0)
+                onIndexFutureListModified(new IndexFuturesEventArgs(traderResponse.IndexFutures.Select(idx => this.IndexFutures[idx.GetKey()]), null));
 
 
             base.notifyChangesFromUpdate(response, deletedQuotes, deletedReplies);
@@ -219,7 +219,7 @@ namespace BelmeLia
             }
 
             // Quote replies events
-            if (tResponse.QuoteReplyCommands.Count > 0)
+            if (traderResponse.QuoteReplyCommands.Count > 0)
             {
                 // Both arguments are null, so handlers only learn that some reply changed and have
                 // to re-read the quotes themselves.

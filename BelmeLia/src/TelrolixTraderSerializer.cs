@@ -153,31 +153,31 @@ namespace BelmeLia
 
 			// Throws if the attribute is missing or not numeric, even though the result is
 			// nullable.
-			long? BrokerProductId = long.Parse(getAttributeValue(quoteNode, XMLStrings.STR_BROKERPRODUCT_ID));
+			long? brokerProductId = long.Parse(getAttributeValue(quoteNode, XMLStrings.STR_BROKERPRODUCT_ID));
 
-			string TraderCode = getAttributeValue(quoteNode, XMLStrings.STR_TRADER_CODE);
+			string traderCode = getAttributeValue(quoteNode, XMLStrings.STR_TRADER_CODE);
 			//Para que funcione para traders y para brokers para brokers sera el reply to cuando el destino no es el trader
 			//Aunque azucar , si la operaci´n es trader es igual que si la hubira hecho el broker
-			if (String.IsNullOrEmpty(TraderCode))
+			if (String.IsNullOrEmpty(traderCode))
 			{
 				// When the trader code is empty, the addressee code is used, so the same parsing
 				// serves replies sent by the trader and replies addressed to it.
-				TraderCode = getAttributeValue(quoteNode, XMLStrings.STR_TRADER_ADDRESSEE_CODE);
+				traderCode = getAttributeValue(quoteNode, XMLStrings.STR_TRADER_ADDRESSEE_CODE);
 			}
 			foreach (XmlNode node in quoteNode.ChildNodes)
 			{
-				QuoteReplyCommandTrader currentCommand= returned.ContainsKey(BrokerProductId.ToString() + TraderCode) 
-															? returned[BrokerProductId.ToString() + TraderCode]
+				QuoteReplyCommandTrader currentCommand= returned.ContainsKey(brokerProductId.ToString() + traderCode) 
+															? returned[brokerProductId.ToString() + traderCode]
 															: new QuoteReplyCommandTrader();
 
 				
 				// The new command is stored on first sight so later children of the same node fill
 				// the same object.
-				if (!returned.ContainsKey(BrokerProductId.ToString() + TraderCode)) returned[BrokerProductId.ToString() + TraderCode] = currentCommand;
+				if (!returned.ContainsKey(brokerProductId.ToString() + traderCode)) returned[brokerProductId.ToString() + traderCode] = currentCommand;
 				
 				QuoteReply quoteReply = parseQuoteReply(node);
-				quoteReply.BrokerProductId = BrokerProductId;
-				quoteReply.TraderCode = TraderCode;
+				quoteReply.BrokerProductId = brokerProductId;
+				quoteReply.TraderCode = traderCode;
 
 				if (node.Name == XMLStrings.STR_ASK)
 				{

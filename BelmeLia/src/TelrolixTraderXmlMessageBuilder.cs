@@ -127,14 +127,14 @@ namespace BelmeLia
 
 		public override string GetLoginRequest()
 		{
-			string credentials = GetXMLCredential();
-			return String.Format(XML_LOGIN_TRADER,credentials);
+			string credentialXml = GetXMLCredential();
+			return String.Format(XML_LOGIN_TRADER,credentialXml);
 		}
 
 		public string GetPollRequest(string responseId)
 		{
-			string credentials = GetXMLCredential();
-			return String.Format(XML_POLL, credentials,responseId);
+			string credentialXml = GetXMLCredential();
+			return String.Format(XML_POLL, credentialXml,responseId);
 		}
 
 		public string GetQuoteReplySet(QuoteReply reply)
@@ -159,17 +159,17 @@ namespace BelmeLia
 
 		private string GetQuoteReplySet(string askBidXML, long? brokerProductId)
 		{
-			string credentials = GetXMLCredential();
+			string credentialXml = GetXMLCredential();
 
-			return String.Format(XML_QUOTE_REPLY_SET, credentials, brokerProductId,askBidXML);
+			return String.Format(XML_QUOTE_REPLY_SET, credentialXml, brokerProductId,askBidXML);
 		}
 
 		public string GetQuoteReplyDrop(QuoteReply reply)
 		{
-			string credentials = GetXMLCredential();
+			string credentialXml = GetXMLCredential();
 
 			// Drops only the side given by IsBid: ONLYBID for bids, ONLYASK for asks.
-			return String.Format(XML_QUOTE_REPLY_DROP, credentials, reply.BrokerProductId, reply.IsBid ? "ONLYBID" : "ONLYASK");
+			return String.Format(XML_QUOTE_REPLY_DROP, credentialXml, reply.BrokerProductId, reply.IsBid ? "ONLYBID" : "ONLYASK");
 		}
 
 		public string GetTraderRequestUnderlying(Quote quote)
@@ -207,9 +207,9 @@ namespace BelmeLia
 
 		private string GetTraderRequestUnderlyingGeneric(Quote quote, string underlyingXML)
 		{
-			string credentials = GetXMLCredential();
+			string credentialXml = GetXMLCredential();
 			// Quote values are inserted without escaping.
-			return string.Format(CultureInfo.InvariantCulture, XML_UNDERLYING_COMMAND, credentials, quote.QuoteCreatorEntityCode, quote.QuoteCreatorCode,
+			return string.Format(CultureInfo.InvariantCulture, XML_UNDERLYING_COMMAND, credentialXml, quote.QuoteCreatorEntityCode, quote.QuoteCreatorCode,
 				underlyingXML, quote.ProductDerivativeTypeCode, quote.ParameterString, quote.Spot, quote.FutureExpiry, quote.Basis,
 				 quote.Delta, quote.ListedOrOTC, quote.QuotationType,
 				quote.AskPrice, quote.AskSize, quote.BidPrice, quote.BidSize, quote.ExpiryType);
@@ -217,8 +217,8 @@ namespace BelmeLia
 
 		public string GetAllMyEntityPricerCodesRequest()
 		{
-			string credentials = GetXMLCredential();
-			return String.Format(XML_GET_ALLMYENTITYPRICERCODES, credentials);
+			string credentialXml = GetXMLCredential();
+			return String.Format(XML_GET_ALLMYENTITYPRICERCODES, credentialXml);
 		}
 
 

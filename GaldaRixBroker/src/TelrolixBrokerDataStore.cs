@@ -102,7 +102,7 @@ namespace GaldaRixBroker {
         /// Any exception is logged and swallowed, so one failing command does not stop the rest of
         /// the poll.
         /// </summary>
-        private void applyQuoteCommand(QuoteCommand item, List<Quote> deletedQuote) {
+        private void applyQuoteCommand(QuoteCommand item, List<Quote> deletedQuotes) {
 
             try {
                 switch (item.Command) {
@@ -115,8 +115,8 @@ namespace GaldaRixBroker {
                             
                             // A quote disabled earlier in the same poll and then inserted again is
                             // taken off the deleted list.
-                            if (deletedQuote.Contains(item.InsertedQuote))
-                                deletedQuote.Remove(item.InsertedQuote);
+                            if (deletedQuotes.Contains(item.InsertedQuote))
+                                deletedQuotes.Remove(item.InsertedQuote);
                         }
                         break;
                     case ("UPDATE"):
@@ -129,11 +129,11 @@ namespace GaldaRixBroker {
                         break;
                     case ("DISABLE"):
                         if (Quotes.ContainsKey(item.QuoteId.Value)) {
-                            var Quote = Quotes[item.QuoteId.Value];
+                            var quote = Quotes[item.QuoteId.Value];
                             // Disable removes the quote from the store; listeners only see it
-                            // again through deletedQuote.
+                            // again through deletedQuotes.
                             Quotes.Remove(item.QuoteId.Value);
-                            deletedQuote.Add(Quote);
+                            deletedQuotes.Add(quote);
                         }
                         break;
                     default:
