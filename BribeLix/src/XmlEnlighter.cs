@@ -88,9 +88,9 @@ namespace BribeLix
             var colormap = new Dictionary<string, Color>();
             for (int j = 0; j < tokens.Length; j++)
             {
-                CategorizedToken iteratorVariable0 = (CategorizedToken)tokens[j];
-                CategorizedToken next = iteratorVariable0;
-                CategorizedToken nextnext = iteratorVariable0;
+                CategorizedToken token = (CategorizedToken)tokens[j];
+                CategorizedToken next = token;
+                CategorizedToken nextnext = token;
                 // Near the end there is no lookahead, so next and nextnext fall back to the
                 // current token.
                 if ((j + 2) < tokens.Length)
@@ -100,13 +100,13 @@ namespace BribeLix
                 }
                 Color foreColor = Color.Blue;   
 
-                if (iteratorVariable0.Category == TokenCategory.Attribute)
+                if (token.Category == TokenCategory.Attribute)
                 {
                     // An attribute name keeps the colour of its first sighting, so repeats of the
                     // same name look alike.
-                    if (colormap.ContainsKey(iteratorVariable0.Value))
+                    if (colormap.ContainsKey(token.Value))
                     {
-                        foreColor= colormap[ iteratorVariable0.Value];
+                        foreColor= colormap[ token.Value];
                     } else
                     {
                         // A name followed by a delimiter and whitespace is coloured blue.
@@ -114,21 +114,21 @@ namespace BribeLix
                         if (next.Category == TokenCategory.TagDelimiter && nextnext.Category == TokenCategory.White)
                           foreColor = commentColor;
 
-                        colormap[iteratorVariable0.Value] = foreColor;
+                        colormap[token.Value] = foreColor;
                     }   
                 }
                 // The check looks two tokens ahead at nextnext, not at the string itself.
-                if (iteratorVariable0.Category == TokenCategory.String && !nextnext.Value.StartsWith("\"http"))
+                if (token.Category == TokenCategory.String && !nextnext.Value.StartsWith("\"http"))
                 {
                     foreColor = commentColor;
                 }
 
-                if (iteratorVariable0.Category == TokenCategory.Declaration && !iteratorVariable0.Value.StartsWith("\"http"))
+                if (token.Category == TokenCategory.Declaration && !token.Value.StartsWith("\"http"))
                 {
                     foreColor = tagNameColor;
                 }
                 
-                if ( iteratorVariable0.Category == TokenCategory.White)
+                if ( token.Category == TokenCategory.White)
                 {
                     foreColor = tagNameColor;
                 }
@@ -136,7 +136,7 @@ namespace BribeLix
                 font = new SyntaxHighlightProperties { ForeColor = foreColor };
 
                 // A null from createHighlight is still added to the list.
-                list.Add(createHighlight(doc, iteratorVariable0, font));
+                list.Add(createHighlight(doc, token, font));
             }
             doc.ApplySyntaxHighlight(list);
         }

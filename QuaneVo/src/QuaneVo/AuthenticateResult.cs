@@ -97,9 +97,9 @@ namespace QuaneVo
             catch (System.Net.WebException ex)
             {
                 if (ex.Message.Contains("Proxy Authentication Required"))
-                    this.Error = new ApplicationException("Proxy authentication failed. " + Environment.NewLine + "Please contact your IT team to check your proxy configuration.", (Exception)ex);
+                    this.Error = new ApplicationException("Proxy authentication failed. " + Environment.NewLine + "Please contact your IT team to check your proxy configuration.", ex);
                 else
-                    this.Error = (Exception)ex;
+                    this.Error = ex;
             }
         }
     }
