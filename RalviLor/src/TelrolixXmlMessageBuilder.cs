@@ -38,11 +38,11 @@ namespace RalviLor
         public virtual string GetXMLCredential()
         {
             return String.Format(XML_CREDENTIALS_NORMAL,
-                System.Security.SecurityElement.Escape(credentials.EntityCode),
-                System.Security.SecurityElement.Escape(credentials.ClientCode),
-                System.Security.SecurityElement.Escape(credentials.Password),
-                System.Security.SecurityElement.Escape(credentials.SessionId),
-                System.Security.SecurityElement.Escape(version));
+                XmlEscapeAttribute(credentials.EntityCode),
+                XmlEscapeAttribute(credentials.ClientCode),
+                XmlEscapeAttribute(credentials.Password),
+                XmlEscapeAttribute(credentials.SessionId),
+                XmlEscapeAttribute(version));
         }
 
         /// <summary>
