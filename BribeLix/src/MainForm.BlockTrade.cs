@@ -170,7 +170,7 @@ namespace BribeLix
             // stop would make every wait return immediately and poll without pause.
             blockTradeWaitEvent.Reset();
 
-            blockTradePollingThread = new Thread(autoPollBlockTrade);
+            blockTradePollingThread = new Thread(autoPollBlockTrade) { IsBackground = true };
             blockTradePollingThread.Name = "autoPollBlockTrade";
             blockTradePollingThread.Start();
         }
@@ -199,12 +199,11 @@ namespace BribeLix
 
 
         /// <summary>
-        /// Runs on a dedicated thread, but the async void body returns to that thread only until
-        /// the first await; after that the loop continues on thread-pool threads, so the Join in
-        /// stopBlockTradeAutoPoll can finish well before polling actually stops. The loop exits
-        /// only when isBlockTradePolling turns false.
+        /// Runs on a dedicated thread and waits there for each poll, so the Join in
+        /// stopBlockTradeAutoPoll waits for the loop itself. The loop exits only when
+        /// isBlockTradePolling turns false.
         /// </summary>
-        private async void autoPollBlockTrade()
+        private void autoPollBlockTrade()
         {
             while (isBlockTradePolling)
             {
@@ -212,7 +211,7 @@ namespace BribeLix
                 {
                     // Each failed poll is only logged, so a lost session or network error keeps
                     // retrying every 3 seconds without telling the user.
-                    await pollBlockTradeAPI();
+                    pollBlockTradeAPI().GetAwaiter().GetResult();
                 }
                 catch (Exception ex)
                 {

@@ -273,7 +273,7 @@ namespace BribeLix
             // Reset before starting the thread: stopAutoPoll leaves the event set, and a set event
             // would make every WaitOne return at once so the loop polls with no pause.
             tradeWaitEvent.Reset();
-            tradePollingThread = new Thread(autoPoll);
+            tradePollingThread = new Thread(autoPoll) { IsBackground = true };
             tradePollingThread.Start();
         }
 
@@ -297,7 +297,7 @@ namespace BribeLix
             tradePollingThread = null;
         }
 
-        private async void autoPoll()
+        private void autoPoll()
         {
             while (isTradePolling)
             {
@@ -305,11 +305,11 @@ namespace BribeLix
                 {
                     if (profile.AccountType == "TRADER")
                     {
-                        await pollTraderAPI();
+                        pollTraderAPI().GetAwaiter().GetResult();
                     }
                     else if (profile.AccountType == "BROKER")
                     {
-                        await pollBrokerAPI();
+                        pollBrokerAPI().GetAwaiter().GetResult();
                     }
                 }
                 catch (Exception ex)

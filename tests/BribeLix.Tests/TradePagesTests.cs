@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using Xunit;
@@ -48,6 +49,25 @@ namespace BribeLix.Tests
             pollOnce(ui, "tradePolAckIdEditItem", "tradePollOnceButtonItem_ItemClick");
         }
 
+        /// <summary>Auto poll started, then stopped and started again while its first reply waits for the window's
+        /// thread; in the 4.5 s after, one loop polls at once and 3 s later, and the waiting reply merges once.</summary>
+        static void restartAutoPollWithAPollInFlight(MainFormDriver ui, string ackItem, string handler)
+        {
+            int polls = 0;
+            ui.Run(() =>
+            {
+                var item = ui.Field<DevExpress.XtraBars.BarEditItem>(ackItem);
+                item.EditValueChanged += (s, e) => { if (item.EditValue is long) { Interlocked.Increment(ref polls); item.EditValue = item.EditValue.ToString(); } };
+                ui.Invoke(handler, null, null);
+                Thread.Sleep(1000);
+                ui.Invoke(handler, null, null);
+                ui.Invoke(handler, null, null);
+            });
+            Thread.Sleep(4500);
+            ui.Run(() => ui.Invoke(handler, null, null));
+            Assert.Equal(3, Volatile.Read(ref polls));
+        }
+
         /// <summary>The menu item a right-click on the row with this id offers, clicked; completed once its handler has returned.</summary>
         static IAsyncResult clickRowMenu(MainFormDriver ui, string table, long id, string handler)
         {
@@ -75,6 +95,7 @@ namespace BribeLix.Tests
                 Assert.All(rows, r => Assert.Contains("<Trade", (string)r["__XMLobject__"]));
                 tradePollOnce(ui);
                 Assert.Equal(3, ui.Run(() => ui.Field<DataTable>("tradeTable").Rows.Count));
+                restartAutoPollWithAPollInFlight(ui, "tradePolAckIdEditItem", "tradePollAutoButtonItem_ItemClick");
             }
         }
 
@@ -222,6 +243,7 @@ namespace BribeLix.Tests
                 Assert.Equal("Approved", status(ui, "blockTradeTable", 2001));
                 Assert.Equal("G2", ui.Run(() => ui.Field<DataTable>("blockTradeTable").Rows.Find(2001L)["CounterpartyAccount"]));
                 Assert.Equal("Declined", status(ui, "blockTradeTable", 2002));
+                restartAutoPollWithAPollInFlight(ui, "blockTradePolAckIdEditItem", "blockTradePollAutoButtonItem_ItemClick");
             }
         }
 
